@@ -1,0 +1,11 @@
+/// <summary>
+/// Lifecycle stages reported through IEventSink.Notify.
+/// </summary>
+public enum EventKind {
+    Idle,
+    Loading,
+    Ready,
+    Playing,
+    Paused,
+    Failed,
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class PlaceholderBehaviour : MonoBehaviour
+{
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+
+    }
+}

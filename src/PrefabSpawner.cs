@@ -1,0 +1,13 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class PrefabSpawner : MonoBehaviour
+{
+    public PrefabSpawner()
+    {
+    }
+    public GameObject SpawnCopy(GameObject _phObj)
+    {
+        return (GameObject)Instantiate(_phObj, transform);
+    }
+}

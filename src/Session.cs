@@ -1,0 +1,95 @@
+using System;
+using System.Globalization;
+using System.Security.Cryptography;
+using System.Text;
+using UnityEngine;
+
+public class Session : MonoBehaviour
+{
+	public static string FormatAmount(float a)
+	{
+		Session.culture = new CultureInfo(StringDecoder.bgt(""));
+		return a.ToString(StringDecoder.bgt("ig=="), Session.culture).Replace(StringDecoder.bgt("myQ="), string.Empty);
+	}
+
+	public static void Init()
+	{
+		Session.pin = StringDecoder.bgu("tA==");
+	}
+
+	public static string HashWithSalt(string a)
+	{
+		string text = string.Empty;
+		string message = StringDecoder.bgv("") + a;
+		ASCIIEncoding asciiencoding = new ASCIIEncoding();
+		byte[] bytes = asciiencoding.GetBytes(message);
+		SHA1CryptoServiceProvider sha1CryptoServiceProvider = new SHA1CryptoServiceProvider();
+		text = BitConverter.ToString(sha1CryptoServiceProvider.ComputeHash(bytes));
+		return text.ToLower().Replace(StringDecoder.bgv("vQ=="), string.Empty);
+	}
+
+	public static string HashString(string a)
+	{
+		string text = string.Empty;
+		string s = a;
+		ASCIIEncoding asciiencoding = new ASCIIEncoding();
+		byte[] bytes = asciiencoding.GetBytes(s);
+		SHA1CryptoServiceProvider sha1CryptoServiceProvider = new SHA1CryptoServiceProvider();
+		text = BitConverter.ToString(sha1CryptoServiceProvider.ComputeHash(bytes));
+		return text.ToLower().Replace(StringDecoder.bgw("Lg=="), string.Empty);
+	}
+
+	private void Start()
+	{
+	}
+
+	private void Update()
+	{
+	}
+
+	public static int purchaseOrder;
+
+	public static string User = string.Empty;
+
+	public static string password = string.Empty;
+
+	public static string serverPrefix = StringDecoder.bgx("xDAyMDMwNDA1MA==");
+
+	public static string accessKey = StringDecoder.bgx("");
+
+	public static string version = StringDecoder.bgx("wy43Ng==");
+
+	public static string region = StringDecoder.bgx("");
+
+	public static string nickname = string.Empty;
+
+	public static int points;
+
+	public static string token;
+
+	public static bool isLoggedIn;
+
+	public static Texture avatar;
+
+	public static string salt = StringDecoder.bgx("");
+
+	public static string pin = StringDecoder.bgx("xQ==");
+
+	public static string signature = StringDecoder.bgx("");
+
+	public static string endpoint = StringDecoder.bgx("");
+
+	public static string channel = StringDecoder.bgx("");
+
+	public static string locale = StringDecoder.bgx("");
+
+	public static float speed;
+
+	public static bool isEnabled;
+
+	public static string lastMessage;
+
+	public static string lastError;
+
+	private static CultureInfo culture;
+}

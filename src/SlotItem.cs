@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class SlotItem : MonoBehaviour
+{
+    public Text Label;
+    public SlotItem()
+    {
+    }
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+
+    }
+}
