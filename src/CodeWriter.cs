@@ -21,11 +21,11 @@ internal class CodeWriter
     options = writerOptions;
     builder = new System.Text.StringBuilder();
 
-    if (writerOptions.IsPrettyPrint())
+    if (writerOptions.IsHumanReadable())
     {
 
 
-      if (writerOptions.UsesTabs())
+      if (writerOptions.IsIndentUsingTabs())
       {
 
 
@@ -35,7 +35,7 @@ internal class CodeWriter
       {
 
 
-        indentText = new string(' ', writerOptions.GetIndentSize());
+        indentText = new string(' ', writerOptions.GetIndentSpaceCount());
       }
 
       indentLevel = 0;
@@ -62,7 +62,7 @@ internal class CodeWriter
     if (addSpace)
     {
 
-      if (options.IsPrettyPrint())
+      if (options.IsHumanReadable())
       {
 
 
@@ -85,7 +85,7 @@ internal class CodeWriter
 
     builder.Append(first);
 
-    if (options.IsPrettyPrint())
+    if (options.IsHumanReadable())
     {
 
 
@@ -101,7 +101,7 @@ internal class CodeWriter
 
     builder.Append(c);
 
-    if (options.IsPrettyPrint())
+    if (options.IsHumanReadable())
     {
 
 
@@ -120,7 +120,7 @@ internal class CodeWriter
   internal void WriteIndentAndChar(int indentChange, char c)
   {
 
-    if (options.IsPrettyPrint())
+    if (options.IsHumanReadable())
     {
 
 
@@ -142,7 +142,7 @@ internal class CodeWriter
   {
 
 
-    return options.IsSingleLine();
+    return options.GetExtraFlag();
   }
 
   internal string GetText()
@@ -155,21 +155,21 @@ internal class CodeWriter
   private string GetNewLine()
   {
 
-    if (options.GetNewLineStyle() == WriterOptions.NewLineStyle.Environment)
+    if (options.GetNewLineStyle() == WriterOptions.NewLineStyle.Default)
     {
 
 
       return System.Environment.NewLine;
     }
 
-    if (options.GetNewLineStyle() == WriterOptions.NewLineStyle.Unix)
+    if (options.GetNewLineStyle() == WriterOptions.NewLineStyle.Lf)
     {
 
 
       return StringDecoder.DecodeNewLineText("Og==");
     }
 
-    if (options.GetNewLineStyle() == WriterOptions.NewLineStyle.Windows)
+    if (options.GetNewLineStyle() == WriterOptions.NewLineStyle.CrLf)
     {
 
 

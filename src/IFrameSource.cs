@@ -5,9 +5,9 @@ using UnityEngine;
 /// properties.
 /// </summary>
 public interface IFrameSource {
-    Texture OutputTexture { get; }
-    int Width { get; }
-    int Height { get; }
+    Texture OutputTexture();
+    int Width();
+    int Height();
     void Play2();
     bool IsPlaying();
     bool IsReady();

@@ -12,7 +12,7 @@ public interface IPlayer {
     PlaybackState State { get; }
     IPixelConverter Converter { get; }
     IFrameSource Frames { get; }
-    WebCamera Buffer { get; }
+    WebCamSettings Buffer { get; }
 
     void SetLogHandler(Action<string, string> handler);
     void Initialize();

@@ -155,7 +155,7 @@ public partial class LoginController : MonoBehaviour
             print(StringDecoder.bgy("") + urlCompleto);
             print(StringDecoder.bgy("7HJybzo=") + www.error);
 
-            Session.Messages.i(LocalizedStrings.GetLabel03() + StringDecoder.bgy("gQ==") + www.error + StringDecoder.bgy("gA=="));
+            Session.Messages.ShowMessage(LocalizedStrings.GetLabel03() + StringDecoder.bgy("gQ==") + www.error + StringDecoder.bgy("gA=="));
         }
         else
         {
@@ -182,7 +182,7 @@ public partial class LoginController : MonoBehaviour
 
                 isServerOff = true;
 
-                StartCoroutine(PollCoroutine());
+                StartCoroutine(AvatarCoroutine());
 
                 InvokeRepeating(StringDecoder.bgy("RXNwZXJhTG9nb2Zm"), 0.3f, 0.3f);
 

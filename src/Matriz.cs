@@ -684,6 +684,7 @@ public class PrizeBoard : MonoBehaviour
 
     void piscaCortarLinha(int[] numers, int tipo)
     {
+        StartCoroutine(pisque2(tipo));
         StartCoroutine(piscaUpFim(numers));
         for (int i = 0; i < numers.Length; i++)
         {

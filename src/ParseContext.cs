@@ -17,7 +17,7 @@ internal class ParseContext
     }
 
     settings = parseSettings;
-    reader = new CharReader(text, parseSettings.GetStartIndex(), this);
+    reader = new CharReader(text, parseSettings.GetCount(), this);
   }
 
   internal CharReader GetReader()
@@ -38,7 +38,7 @@ internal class ParseContext
   {
 
 
-    if (settings.AllowsFlexibleLiterals())
+    if (settings.IsEnabled())
     {
 
       string text = literal.Replace('e', 'E');
@@ -79,13 +79,13 @@ internal class ParseContext
   {
 
 
-    return settings.UsesLenientParsing();
+    return settings.GetFlag();
   }
 
   internal string GetSourceName()
   {
 
 
-    return settings.GetSourceName();
+    return settings.GetText();
   }
 }

@@ -201,7 +201,7 @@ public class JNumber : JsonValue {
 		int start = reader.GetPosition() - 1;
 		bool valid = ScanNumber(reader, first);
 		if (!valid) {
-			throw ParseException.Create(StringDecoder.DecodeParseError("") + reader.GetSubstringFrom(start) + StringDecoder.DecodeParseError("5Q=="), context);
+			throw ParseException.CreateWithSnippet(StringDecoder.DecodeParseError("") + reader.GetSubstringFrom(start) + StringDecoder.DecodeParseError("5Q=="), context);
 		}
 		reader.Backtrack();
 		string text = reader.GetSubstringFrom(start);

@@ -165,10 +165,10 @@ public class JString : JsonValue
 			if (expectQuote) {
 				char first;
 				if (!reader.TryReadChar(out first)) {
-					throw ParseException.xb(StringDecoder.buw(""), context);
+					throw ParseException.CreateAtLocation(StringDecoder.buw(""), context);
 				}
 				if (first != '"') {
-					throw ParseException.xb(string.Concat((object)StringDecoder.buw(""), (object)first, (object)StringDecoder.buw("")), context);
+					throw ParseException.CreateAtLocation(string.Concat((object)StringDecoder.buw(""), (object)first, (object)StringDecoder.buw("")), context);
 				}
 			}
 			return new JString(ReadRawString(context));
@@ -215,13 +215,13 @@ public class JString : JsonValue
 								c = reader.ReadChar();
 								int digit = StringDecoder.bux("").IndexOf(char.ToUpperInvariant(c));
 								if (digit < 0) {
-									throw ParseException.xc(string.Concat((object)StringDecoder.bux(""), (object)c, (object)StringDecoder.bux("")), context);
+									throw ParseException.CreateWithSnippet(string.Concat((object)StringDecoder.bux(""), (object)c, (object)StringDecoder.bux("")), context);
 								}
 								code = code * 16 + digit;
 							}
 							c = (char)code;
 						} else {
-							throw ParseException.xc(string.Concat((object)StringDecoder.bux(""), (object)c, (object)StringDecoder.bux("")), context);
+							throw ParseException.CreateWithSnippet(string.Concat((object)StringDecoder.bux(""), (object)c, (object)StringDecoder.bux("")), context);
 						}
 						break;
 					}

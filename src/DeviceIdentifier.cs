@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class DeviceIdentifier
+{
+    public string GetDeviceId()
+    {
+        return SystemInfo.deviceUniqueIdentifier;
+    }
+}
