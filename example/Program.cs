@@ -6,17 +6,16 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 
-static class Program
+public static class Program
 {
     static T Make<T>() where T : Component, new()
     {
         return new GameObject(typeof(T).Name).AddComponent<T>();
     }
 
-    static void Main(string[] args)
+    /// <summary>What the login scene holds, its fields wired as the scene would; not yet enabled.</summary>
+    public static LoginController BuildLoginScreen()
     {
-        Session.channel = Environment.GetEnvironmentVariable("BINGO_CHANNEL") ?? Session.channel;
-
         MessageBox messages = Make<MessageBox>();
         messages.MessageText = Make<Text>();
         messages.OkButton = Make<Button>();
@@ -53,6 +52,15 @@ static class Program
         login.AvatarToggle = Make<Toggle>();
         login.StatusText = Make<Text>();
         login.DeviceIdText = Make<Text>();
+        return login;
+    }
+
+    static void Main(string[] args)
+    {
+        Session.channel = Environment.GetEnvironmentVariable("BINGO_CHANNEL") ?? Session.channel;
+        LoginController login = BuildLoginScreen();
+        BingoController bingo = login.Session;
+        MessageBox messages = bingo.Messages;
 
         bingo.gameObject.SetActive(true);
         login.gameObject.SetActive(true);
