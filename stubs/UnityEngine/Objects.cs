@@ -83,8 +83,12 @@ namespace UnityEngine
         {
             component.gameObject = this;
             components.Add(component);
-            if (activeInHierarchy && component is MonoBehaviour behaviour)
-                behaviour.Activate(true);
+            if (component is MonoBehaviour behaviour)
+            {
+                behaviour.started = false;
+                if (activeInHierarchy)
+                    behaviour.Activate(true);
+            }
             return component;
         }
 
@@ -131,7 +135,7 @@ namespace UnityEngine
         private class Routine { public IEnumerator body; public double wake; public long frame; }
 
         public bool enabled = true;
-        private bool started;
+        internal bool started;
 
         /// <summary>Stand-in only: the host advances simulated time, at least one frame, running what falls due.</summary>
         public static void RunFrames(float seconds)
