@@ -194,6 +194,7 @@ public class PurchaseDialog : MonoBehaviour
 		else
 		{
 			this.errorText.text = StringDecoder.bgq("eXNjb2xoYSB1bSB2YWxvciBlbnRyZSAxIGUgNTA=");
+			this.errorText.enabled = true;
 		}
 	}
 

@@ -50,10 +50,10 @@ public class PurchaseTests
 
             foreach (int quantity in new[] { 0, 51 })
             {
-                dialog.errorText.text = string.Empty;
+                dialog.errorText.enabled = false;
                 dialog.quantityInput.text = quantity.ToString();
                 dialog.comfirmaCompra();
-                Assert.NotEmpty(dialog.errorText.text);
+                Assert.True(dialog.errorText.enabled);
             }
             MonoBehaviour.RunFrames(0.1f);
             Assert.Empty(server.Paths);
