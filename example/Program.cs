@@ -8,7 +8,7 @@ using UnityEngine.UI;
 
 public static class Program
 {
-    static T Make<T>() where T : Component, new()
+    public static T Make<T>() where T : Component, new()
     {
         return new GameObject(typeof(T).Name).AddComponent<T>();
     }

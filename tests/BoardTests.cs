@@ -7,7 +7,7 @@ public class BoardTests
 {
     static PrizeBoard Board(bool hints)
     {
-        PrizeBoard board = Scene.Make<PrizeBoard>();
+        PrizeBoard board = Program.Make<PrizeBoard>();
         board.Cells = Scene.Cells(20);
         board.HintsEnabled = hints;
         board.gameObject.SetActive(true);
@@ -119,11 +119,11 @@ public class BoardTests
     [Fact]
     public void WinningCardPanelHighlightsMarkedNumbers()
     {
-        ResultPanel3 panel = Scene.Make<ResultPanel3>();
+        ResultPanel3 panel = Program.Make<ResultPanel3>();
         panel.Entries = Scene.Cells(20);
-        panel.TitleText = Scene.Make<Text>();
-        panel.ValueText = Scene.Make<Text>();
-        panel.DetailText = Scene.Make<Text>();
+        panel.TitleText = Program.Make<Text>();
+        panel.ValueText = Program.Make<Text>();
+        panel.DetailText = Program.Make<Text>();
         ExtendedCard card = new ExtendedCard { CardName = "Ana", CardNumber = 42, CardNumbers = Enumerable.Range(1, 20).ToArray(), marked = new bool[20] };
         card.marked[2] = true;
 

@@ -8,7 +8,7 @@ public class PurchaseTests
     static PurchaseDialog Dialog(float balance)
     {
         PurchaseDialog dialog = Program.BuildLoginScreen().Session.Purchase;
-        dialog.cartelaNumberTexts = new[] { Scene.Make<Text>(), Scene.Make<Text>() };
+        dialog.cartelaNumberTexts = new[] { Program.Make<Text>(), Program.Make<Text>() };
         dialog.Show(balance, 2f, "kind", "desc", new[] { "7", "9" }, true);
         return dialog;
     }

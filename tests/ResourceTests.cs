@@ -99,9 +99,9 @@ public class ResourceTests
     [Fact]
     public void KeypadReadingFillsOrClearsTheSelectedField()
     {
-        InputDialog dialog = Scene.Make<InputDialog>();
+        InputDialog dialog = Program.Make<InputDialog>();
         dialog.DialogPanel = new GameObject();
-        dialog.InputFields = new[] { Scene.Make<InputField>(), Scene.Make<InputField>() };
+        dialog.InputFields = new[] { Program.Make<InputField>(), Program.Make<InputField>() };
         dialog.gameObject.SetActive(true);
 
         dialog.SelectField(1);

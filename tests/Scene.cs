@@ -11,18 +11,13 @@ static class Scene
     public static readonly Color Drawn = new Color(0f, 0f, 1f);
     public static readonly Color Alert = new Color(1f, 0f, 0f);
 
-    public static T Make<T>() where T : Component, new()
-    {
-        return new GameObject(typeof(T).Name).AddComponent<T>();
-    }
-
     public static FlashingLight[] Cells(int count)
     {
         FlashingLight[] cells = new FlashingLight[count];
         for (int i = 0; i < count; i++)
         {
-            cells[i] = Make<FlashingLight>();
-            cells[i].ValueText = Make<Text>();
+            cells[i] = Program.Make<FlashingLight>();
+            cells[i].ValueText = Program.Make<Text>();
             cells[i].NormalColor = Plain;
             cells[i].DrawnColor = Drawn;
             cells[i].AlertColor = Alert;

@@ -11,10 +11,10 @@ public class WidgetTests
     [InlineData(90, 7)]
     public void BallBadgePicksColourAndSpriteByBand(int ball, int band)
     {
-        ValueBadge badge = Scene.Make<ValueBadge>();
-        badge.BadgeIcon = Scene.Make<SpriteRenderer>();
-        badge.BadgeText = Scene.Make<Text>();
-        badge.BadgeOutline = Scene.Make<Outline>();
+        ValueBadge badge = Program.Make<ValueBadge>();
+        badge.BadgeIcon = Program.Make<SpriteRenderer>();
+        badge.BadgeText = Program.Make<Text>();
+        badge.BadgeOutline = Program.Make<Outline>();
         badge.BadgeColors = new Color32[8];
         badge.BadgeSprites = new Sprite[8];
         for (int i = 0; i < 8; i++)
@@ -42,9 +42,9 @@ public class WidgetTests
     [Fact]
     public void StatusPanelShowsTotalsOrWaits()
     {
-        StatusPanel panel = Scene.Make<StatusPanel>();
-        panel.StatusText = Scene.Make<Text>();
-        panel.InfoText = Scene.Make<Text>();
+        StatusPanel panel = Program.Make<StatusPanel>();
+        panel.StatusText = Program.Make<Text>();
+        panel.InfoText = Program.Make<Text>();
         panel.BlinkObject = new GameObject();
 
         panel.Init();
@@ -65,13 +65,13 @@ public class WidgetTests
     [Fact]
     public void SlotSelectorColoursSelectionAndPrevious()
     {
-        SlotSelector selector = Scene.Make<SlotSelector>();
+        SlotSelector selector = Program.Make<SlotSelector>();
         selector.StateColors = new[] { Scene.Plain, Scene.Alert, Scene.Drawn };
         selector.Cells = new SlotItem[3];
         for (int i = 0; i < 3; i++)
         {
-            selector.Cells[i] = Scene.Make<SlotItem>();
-            selector.Cells[i].Label = Scene.Make<Text>();
+            selector.Cells[i] = Program.Make<SlotItem>();
+            selector.Cells[i].Label = Program.Make<Text>();
         }
 
         selector.Init();
@@ -96,10 +96,10 @@ public class WidgetTests
     [Fact]
     public void CountdownDialogOpensAndCloses()
     {
-        CountdownDialog dialog = Scene.Make<CountdownDialog>();
-        dialog.MessageText = Scene.Make<Text>();
-        dialog.CountdownText = Scene.Make<Text>();
-        dialog.ConfirmButton = Scene.Make<Button>();
+        CountdownDialog dialog = Program.Make<CountdownDialog>();
+        dialog.MessageText = Program.Make<Text>();
+        dialog.CountdownText = Program.Make<Text>();
+        dialog.ConfirmButton = Program.Make<Button>();
         dialog.Seconds = 7;
 
         dialog.Open("Wait");
@@ -114,9 +114,9 @@ public class WidgetTests
     [Fact]
     public void MessageBoxShowsAndCloses()
     {
-        MessageBox box = Scene.Make<MessageBox>();
-        box.MessageText = Scene.Make<Text>();
-        box.OkButton = Scene.Make<Button>();
+        MessageBox box = Program.Make<MessageBox>();
+        box.MessageText = Program.Make<Text>();
+        box.OkButton = Program.Make<Button>();
 
         box.ShowMessage("Hello");
         Assert.True(box.gameObject.activeSelf);
@@ -129,8 +129,8 @@ public class WidgetTests
     [Fact]
     public void GaugeShowsIndicatorOnlyAboveZero()
     {
-        GaugeDisplay gauge = Scene.Make<GaugeDisplay>();
-        gauge.ValueLabel = Scene.Make<Text>();
+        GaugeDisplay gauge = Program.Make<GaugeDisplay>();
+        gauge.ValueLabel = Program.Make<Text>();
         gauge.Indicator = new GameObject();
 
         gauge.SetValue(5);
@@ -144,9 +144,9 @@ public class WidgetTests
     [Fact]
     public void SpriteSwitcherShowsSpriteOrPlaceholder()
     {
-        SpriteSwitcher switcher = Scene.Make<SpriteSwitcher>();
+        SpriteSwitcher switcher = Program.Make<SpriteSwitcher>();
         switcher.PlaceholderObject = new GameObject();
-        switcher.SpriteView = Scene.Make<SpriteRenderer>();
+        switcher.SpriteView = Program.Make<SpriteRenderer>();
         switcher.Sprites = new[] { new Sprite(), new Sprite() };
 
         switcher.ShowSprite(2);
@@ -162,9 +162,9 @@ public class WidgetTests
     [Fact]
     public void SpawnersCopyUnderThemselves()
     {
-        ItemSpawner items = Scene.Make<ItemSpawner>();
-        PrefabSpawner prefabs = Scene.Make<PrefabSpawner>();
-        Text prefab = Scene.Make<Text>();
+        ItemSpawner items = Program.Make<ItemSpawner>();
+        PrefabSpawner prefabs = Program.Make<PrefabSpawner>();
+        Text prefab = Program.Make<Text>();
         prefab.text = "ball";
 
         GameObject item = items.Spawn(prefab.gameObject);
