@@ -156,10 +156,10 @@ public class PrizeBoard : MonoBehaviour
     {
         int acertosBonus = 0;
         if (todasRetas) acertosBonus = 1000;
-        if (oitoRetas) acertosBonus = 900;
-        if (seisRetas) acertosBonus = 800;
-        if (cincoRetas) acertosBonus = 700;
-        if (quatroRetas)  acertosBonus = 500;
+        else if (oitoRetas) acertosBonus = 900;
+        else if (seisRetas) acertosBonus = 800;
+        else if (cincoRetas) acertosBonus = 700;
+        else if (quatroRetas)  acertosBonus = 500;
 
         return pontosGanhos + acertosBonus; ;
     }

@@ -70,10 +70,12 @@ public class BoardTests
         Assert.True(board.GetScore() > picks);
     }
 
-    [Fact]
-    public void FullCardEndsThePicks()
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void FullCardEndsThePicks(bool hints)
     {
-        PrizeBoard board = Board(false);
+        PrizeBoard board = Board(hints);
         Pick(board, 20);
         Assert.All(board.Cells, cell => Assert.Equal(Scene.Alert, cell.ValueText.color));
         int score = board.GetScore();
