@@ -28,6 +28,11 @@ public class InputDialog : MonoBehaviour
 
     }
 
+    void OnDisable()
+    {
+        KeypadInput.RemoveKeyListener(new KeypadInput.KeypadCallback(ApplyResult));
+    }
+
     public void SelectField(int _index)
     {
         index = _index;

@@ -10,6 +10,11 @@ public static class KeypadInput
         listeners += listener;
     }
 
+    public static void RemoveKeyListener(KeypadCallback listener)
+    {
+        listeners -= listener;
+    }
+
     /// <summary>Stand-in only: hands one reading to every listener, as the device does when it reads a key or a code.</summary>
     public static void Read(string code, int typeResult)
     {

@@ -115,6 +115,8 @@ public class ResourceTests
         dialog.onConfirm();
         Assert.False(dialog.DialogPanel.activeSelf);
         Assert.False(dialog.gameObject.activeSelf);
+        KeypadInput.Read("7891", 1);
+        Assert.Empty(dialog.InputFields[1].text);
     }
 
     [Fact]
