@@ -217,7 +217,7 @@ public partial class LoginController : MonoBehaviour
             if (RememberToggle.isOn)
             {
                 PlayerPrefs.SetString(StringDecoder.bhd("S29naW4="), LoginInput.text);
-                PlayerPrefs.SetString(StringDecoder.bhd("VGVuaGE="), PasswordInput.text);
+                PlayerPrefs.SetString(StringDecoder.bhd("VGVuaGE="), string.Empty);
 
                 PrefsHelper.SetFlag(StringDecoder.bhd(""), true);
 

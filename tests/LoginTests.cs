@@ -124,6 +124,20 @@ public class LoginTests
     }
 
     [Fact]
+    public void RememberedLoginKeepsNoPassword()
+    {
+        LoginController login = Screen();
+        login.LoginInput.text = "ana";
+        login.PasswordInput.text = "pw";
+        login.RememberToggle.isOn = true;
+        Session.isEnabled = true;
+        login.Invoke("esperaLogin", 0f);
+        MonoBehaviour.RunFrames(0.02f);
+        Assert.Equal("ana", PlayerPrefs.GetString(StringDecoder.bhd("S29naW4=")));
+        Assert.Empty(PlayerPrefs.GetString(StringDecoder.bhd("VGVuaGE=")));
+    }
+
+    [Fact]
     public void OnEnableFillsDropdownsFromSavedClubs()
     {
         LoginController login = Screen();
