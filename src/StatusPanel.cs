@@ -30,6 +30,7 @@ public class StatusPanel : MonoBehaviour
         {
             BlinkObject.SetActive(false);
             CancelInvoke(StringDecoder.bdk(1126));
+            return;
         }
         BlinkObject.SetActive(!BlinkObject.activeSelf);
         Invoke(StringDecoder.bdk(1126), Interval);
