@@ -120,7 +120,7 @@ public partial class LoginController : MonoBehaviour
         if (ClubInput.text.Length < 1)
         {
             StatusText.text = StringDecoder.bgy("MjcyZTJobzogQ2FycmVnYW5kbyBpbmbQo3JtYcOnw7Vlcy4uLi4=");
-            yield return null;
+            yield break;
         }
 
         string urlCompleto = string.Empty;
