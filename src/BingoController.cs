@@ -23,7 +23,7 @@ public class BingoController : MonoBehaviour
 
     IEnumerator LoginRequest(string login)
     {
-        WWW www = new WWW(Login.BuildUrl());
+        using WWW www = new WWW(Login.BuildUrl());
         yield return www;
 
         if (www.error != null)

@@ -144,7 +144,7 @@ public partial class LoginController : MonoBehaviour
 
         Debug.Log(urlCompleto);
 
-        WWW www = new WWW(urlCompleto);
+        using WWW www = new WWW(urlCompleto);
 
         yield return www;
 
@@ -398,7 +398,7 @@ public partial class LoginController : MonoBehaviour
         string login1 = "", login2 ="";
         login1 = global::Session.signature + StringDecoder.bha("bG9nb3NfY2xpZW50ZXMv");
         login2 = global::Session.signature + StringDecoder.bha("bG9nb3NfY2xpZW50ZXMv");
-        WWW www = new WWW(login2);
+        using WWW www = new WWW(login2);
         yield return www;
         Debug.Log(StringDecoder.bha("7mVpbzog") + www.text);
 
@@ -413,7 +413,7 @@ public partial class LoginController : MonoBehaviour
             string v = www.text.Trim().Split(new char[] { StringDecoder.bha("5A==")[0] })[0].Split(new char[] { StringDecoder.bha("ow==")[0] })[7];
 
 
-            UnityWebRequest www1 = UnityWebRequestTexture.GetTexture(login1 + v);
+            using UnityWebRequest www1 = UnityWebRequestTexture.GetTexture(login1 + v);
             yield return www1.SendWebRequest();
             if (www1.isHttpError || www1.isNetworkError)
             {

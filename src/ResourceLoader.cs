@@ -30,11 +30,10 @@ public class ResourceLoader : MonoBehaviour
         basePath = Application.persistentDataPath;
 
         string zipPath = Application.persistentDataPath + StringDecoder.bdl(646);
-        var zipTotal = ZipFile.Read(zipPath);
+        using var zipTotal = ZipFile.Read(zipPath);
         zipTotal.Password = password;
         zipTotal.ExtractExistingFile = ExtractExistingFileAction.OverwriteSilently;
         zipTotal.ExtractAll(basePath + StringDecoder.bdl(2911));
-        if (zipTotal != null) zipTotal.Dispose();
     }
 
     public static Sprite LoadSprite(string fileName)

@@ -8,7 +8,7 @@ using System.Text;
 
 namespace UnityEngine
 {
-    public class WWW
+    public class WWW : IDisposable
     {
         private static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
 
@@ -16,6 +16,11 @@ namespace UnityEngine
         public string error { get; }
         public bool isDone { get { return true; } }
         public string text { get { return Encoding.UTF8.GetString(bytes); } }
+
+        /// <summary>The engine frees the request's native memory here; the stand-in holds none.</summary>
+        public void Dispose()
+        {
+        }
 
         public WWW(string url)
         {
@@ -76,12 +81,17 @@ namespace UnityEngine.Networking
         }
     }
 
-    public class UnityWebRequest
+    public class UnityWebRequest : IDisposable
     {
         private readonly string url;
         public DownloadHandler downloadHandler { get; private set; }
         public bool isHttpError { get; private set; }
         public bool isNetworkError { get; private set; }
+
+        /// <summary>The engine frees the request's native memory here; the stand-in holds none.</summary>
+        public void Dispose()
+        {
+        }
 
         internal UnityWebRequest(string url, DownloadHandler downloadHandler)
         {
