@@ -1,6 +1,6 @@
 using System;
 using System.Reflection;
-using f;
+using Leguar.TotalJSON;
 using UnityEngine;
 using Xunit;
 

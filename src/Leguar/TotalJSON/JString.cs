@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 
-namespace f{	
+namespace Leguar.TotalJSON{	
 /// <summary>
 /// JSON 文字列末端構文要素.
 /// </summary>
