@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
@@ -52,16 +51,12 @@ public class CartelaPurchase
 		this.price = a;
 	}
 
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private int rows;
 
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private int columns;
 
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private string label;
 
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private float price;
 
 	public List<ExtendedCard> cartelas
@@ -129,19 +124,14 @@ public class UserProfile
 		this.token = a;
 	}
 
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private string firstName;
 
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private string lastName;
 
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private string email;
 
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private string[] tags;
 
-	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private string token;
 }
 

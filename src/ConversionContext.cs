@@ -9,41 +9,31 @@ public class ConversionContext
 	
 	private bool throwOnCastError = true;
 	
-	public ConversionContext()
-	{
-	}
-	
-	[System.Runtime.CompilerServices.SpecialName]
 	public void SetIgnoreUnknownFields(bool value)
 	{
 		ignoreUnknownFields = value;
 	}
 	
-	[System.Runtime.CompilerServices.SpecialName]
 	public bool IsIgnoreUnknownFields()
 	{
 		return ignoreUnknownFields;
 	}
 	
-	[System.Runtime.CompilerServices.SpecialName]
 	public void SetThrowOnCastError(bool value)
 	{
 		throwOnCastError = value;
 	}
 	
-	[System.Runtime.CompilerServices.SpecialName]
 	public bool IsThrowOnCastError()
 	{
 		return throwOnCastError;
 	}
 
-	[System.Runtime.CompilerServices.SpecialName]
 	public void SetAutoMapping(bool value)
 	{
 		autoMapping = value;
 	}
 	
-	[System.Runtime.CompilerServices.SpecialName]
 	public bool IsAutoMapping()
 	{
 		return autoMapping;

@@ -2,9 +2,6 @@ using UnityEngine;
 
 public class ItemSpawner : MonoBehaviour
 {
-    public ItemSpawner()
-    {
-    }
     public GameObject Spawn(GameObject _phObj)
     {
         GameObject _phO = (GameObject)Instantiate(_phObj, transform);

@@ -764,10 +764,6 @@ public class LineGroup
     private int[] arrayIndex;
     private bool acabou;
     private int acertos;
-    
-    public LineGroup()
-    {
-    }
 
     public int[] GetCellIndices()
     {

@@ -3,9 +3,6 @@ using UnityEngine.UI;
 
 public class PrefabSpawner : MonoBehaviour
 {
-    public PrefabSpawner()
-    {
-    }
     public GameObject SpawnCopy(GameObject _phObj)
     {
         return (GameObject)Instantiate(_phObj, transform);

@@ -4,9 +4,6 @@ using UnityEngine.UI;
 public class SlotItem : MonoBehaviour
 {
     public Text Label;
-    public SlotItem()
-    {
-    }
     void Start()
     {
 

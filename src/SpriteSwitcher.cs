@@ -7,9 +7,6 @@ public class SpriteSwitcher : MonoBehaviour
     public SpriteRenderer SpriteView;
     public Sprite[] Sprites;
 
-    public SpriteSwitcher()
-    {
-    }
     public void ShowSprite(int _value)
     {
         SpriteView.sprite = Sprites[_value - 1];

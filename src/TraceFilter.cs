@@ -3,11 +3,6 @@ using UnityEngine;
 
 internal class TraceFilter
 {
-    public TraceFilter()
-  {
-
-
-  }
 
   internal static bool IsSerializedField(FieldInfo field)
   {

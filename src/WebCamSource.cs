@@ -1,13 +1,9 @@
-using System.Diagnostics;
 using UnityEngine;
 
 public class WebCamSource : IFrameSource
 {
-  [DebuggerBrowsable(DebuggerBrowsableState.Never)]
   private WebCamTexture webCamTexture;
-  [DebuggerBrowsable(DebuggerBrowsableState.Never)]
   private int width;
-  [DebuggerBrowsable(DebuggerBrowsableState.Never)]
   private int height;
 
 

@@ -30,31 +30,26 @@ public class WriterOptions
 	{
 	}
 	
-    [System.Runtime.CompilerServices.SpecialName]
 	public void SetExtraFlag(bool value)
 	{
 		extraFlag = value;
 	}
 	
-    [System.Runtime.CompilerServices.SpecialName]
 	public bool GetExtraFlag()
 	{
 		return extraFlag;
 	}
 	
-    [System.Runtime.CompilerServices.SpecialName]
 	public void SetHumanReadable(bool value)
 	{
 		humanReadable = value;
 	}
 	
-    [System.Runtime.CompilerServices.SpecialName]
 	public bool IsHumanReadable()
 	{
 		return humanReadable;
 	}
 	
-    [System.Runtime.CompilerServices.SpecialName]
 	public void SetIndentUsingTabs(bool value)
 	{
 		if (!humanReadable) {
@@ -63,13 +58,11 @@ public class WriterOptions
 		indentUsingTabs = value;
 	}
 	
-    [System.Runtime.CompilerServices.SpecialName]
 	public bool IsIndentUsingTabs()
 	{
 		return indentUsingTabs;
 	}
 	
-	[System.Runtime.CompilerServices.SpecialName]
 	public void SetIndentSpaceCount(int value)
 	{
 		if (!humanReadable) {
@@ -80,13 +73,11 @@ public class WriterOptions
 		indentSpaceCount = value;
 	}
 	
-	[System.Runtime.CompilerServices.SpecialName]
 	public int GetIndentSpaceCount()
 	{
 		return indentSpaceCount;
 	}
 	
-	[System.Runtime.CompilerServices.SpecialName]
 	public void SetNewLineStyle(WriterOptions.NewLineStyle value)
 	{
 		if (!humanReadable) {
@@ -95,7 +86,6 @@ public class WriterOptions
 		newLineStyle = value;
 	}
 	
-	[System.Runtime.CompilerServices.SpecialName]
 	public WriterOptions.NewLineStyle GetNewLineStyle()
 	{
 		return newLineStyle;
