@@ -37,12 +37,10 @@ internal class CharReader
   internal bool HasNonWhitespace()
   {
 
-    string text = source;
-
-    for (int i = 0; i < text.Length; i++)
+    for (int i = 0; i < source.Length; i++)
     {
 
-      char c = text[i];
+      char c = source[i];
 
       if (!IsWhitespace(c))
       {
@@ -133,12 +131,10 @@ internal class CharReader
   internal bool ReadMatch(string expected)
   {
 
-    string text = expected;
-
-    for (int i = 0; i < text.Length; i++)
+    for (int i = 0; i < expected.Length; i++)
     {
 
-      char c = text[i];
+      char c = expected[i];
 
       if (ReadChar() != c)
       {

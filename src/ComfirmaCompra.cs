@@ -157,7 +157,7 @@ public class PurchaseDialog : MonoBehaviour
 	{
 		this.quantity = a;
 		this.quantityInput.text = a.ToString();
-		float num = this.unitPrice * (float)this.quantity;
+		float num = this.unitPrice * this.quantity;
 		this.errorText.enabled = (num > this.saldo);
 	}
 
@@ -171,7 +171,7 @@ public class PurchaseDialog : MonoBehaviour
 		int.TryParse(this.quantityInput.text, out this.quantity);
 		if (this.quantity > 0 && this.quantity < 51)
 		{
-			float num = this.unitPrice * (float)this.quantity;
+			float num = this.unitPrice * this.quantity;
 			if (num <= this.saldo)
 			{
 				this.cartelaController.ChooseCard(this.quantity, this.cartelaType, num, this.flag);

@@ -4,8 +4,7 @@ public class ItemSpawner : MonoBehaviour
 {
     public GameObject Spawn(GameObject _phObj)
     {
-        GameObject _phO = (GameObject)Instantiate(_phObj, transform);
-        return _phO;
+        return Instantiate(_phObj, transform);
     }
 
     void Start()

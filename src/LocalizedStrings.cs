@@ -17,18 +17,15 @@ public class LocalizedStrings : MonoBehaviour {
 		{
 			if(LanguageIndex==0)
 			{
-				String[] temp = {StringDecoder.DecodeOptionLabels("+CBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("+yBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("+iBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("/SBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("/CBQUsOKTUlP")};
-				ak = temp;
+				ak = new String[] {StringDecoder.DecodeOptionLabels("+CBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("+yBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("+iBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("/SBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("/CBQUsOKTUlP")};
 			}
 			if(LanguageIndex==1)
 			{
-				String[] temp = {StringDecoder.DecodeOptionLabels("+CBQUklaRQ=="), StringDecoder.DecodeOptionLabels("+yBQUklaRQ=="), StringDecoder.DecodeOptionLabels("+iBQUklaRQ=="), StringDecoder.DecodeOptionLabels("/SBQUklaRQ=="), StringDecoder.DecodeOptionLabels("/CBQUklaRQ==")};
-				ak = temp;
+				ak = new String[] {StringDecoder.DecodeOptionLabels("+CBQUklaRQ=="), StringDecoder.DecodeOptionLabels("+yBQUklaRQ=="), StringDecoder.DecodeOptionLabels("+iBQUklaRQ=="), StringDecoder.DecodeOptionLabels("/SBQUklaRQ=="), StringDecoder.DecodeOptionLabels("/CBQUklaRQ==")};
 			}
 			if(LanguageIndex==2)
 			{
-				String[] temp = {StringDecoder.DecodeOptionLabels("+CBQUkVNSU8="), StringDecoder.DecodeOptionLabels("+yBQUkVNSU8="), StringDecoder.DecodeOptionLabels("+iBQUkVNSU8="), StringDecoder.DecodeOptionLabels("/SBQUkVNSU8="), StringDecoder.DecodeOptionLabels("/CBQUkVNSU8=")};
-				ak = temp;
+				ak = new String[] {StringDecoder.DecodeOptionLabels("+CBQUkVNSU8="), StringDecoder.DecodeOptionLabels("+yBQUkVNSU8="), StringDecoder.DecodeOptionLabels("+iBQUkVNSU8="), StringDecoder.DecodeOptionLabels("/SBQUkVNSU8="), StringDecoder.DecodeOptionLabels("/CBQUkVNSU8=")};
 			}
 		}
 
@@ -36,18 +33,15 @@ public class LocalizedStrings : MonoBehaviour {
 		{
 			if(LanguageIndex==0)
 			{
-				String[] temp = {StringDecoder.DecodeOptionLabels("+CBMSU5IQQ=="), StringDecoder.DecodeOptionLabels("+yBMSU5IQQ=="), StringDecoder.DecodeOptionLabels("+iBMSU5IQVM="), StringDecoder.DecodeOptionLabels("/SBMSU5IQVM="), StringDecoder.DecodeOptionLabels("")};
-				ak = temp;
+				ak = new String[] {StringDecoder.DecodeOptionLabels("+CBMSU5IQQ=="), StringDecoder.DecodeOptionLabels("+yBMSU5IQQ=="), StringDecoder.DecodeOptionLabels("+iBMSU5IQVM="), StringDecoder.DecodeOptionLabels("/SBMSU5IQVM="), StringDecoder.DecodeOptionLabels("")};
 			}
 			if(LanguageIndex==1)
 			{
-				String[] temp = {StringDecoder.DecodeOptionLabels("+CBMSU5F"), StringDecoder.DecodeOptionLabels("+yBMSU5FUw=="), StringDecoder.DecodeOptionLabels("+iBMSU5FUw=="), StringDecoder.DecodeOptionLabels("/SBMSU5FUw=="), StringDecoder.DecodeOptionLabels("")};
-				ak = temp;
+				ak = new String[] {StringDecoder.DecodeOptionLabels("+CBMSU5F"), StringDecoder.DecodeOptionLabels("+yBMSU5FUw=="), StringDecoder.DecodeOptionLabels("+iBMSU5FUw=="), StringDecoder.DecodeOptionLabels("/SBMSU5FUw=="), StringDecoder.DecodeOptionLabels("")};
 			}
 			if(LanguageIndex==2)
 			{
-				String[] temp = {StringDecoder.DecodeOptionLabels("+CBMw41ORUE="), StringDecoder.DecodeOptionLabels("+yBMw41ORUFT"), StringDecoder.DecodeOptionLabels("+iBMw41ORUFT"), StringDecoder.DecodeOptionLabels("/SBMw41ORUFT"), StringDecoder.DecodeOptionLabels("")};
-				ak = temp;
+				ak = new String[] {StringDecoder.DecodeOptionLabels("+CBMw41ORUE="), StringDecoder.DecodeOptionLabels("+yBMw41ORUFT"), StringDecoder.DecodeOptionLabels("+iBMw41ORUFT"), StringDecoder.DecodeOptionLabels("/SBMw41ORUFT"), StringDecoder.DecodeOptionLabels("")};
 			}
 		}
 
@@ -55,18 +49,15 @@ public class LocalizedStrings : MonoBehaviour {
 		{
 			if(LanguageIndex==0)
 			{
-				String[] temp = {StringDecoder.DecodeOptionLabels("hUlOSEE="), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("hUlOSEEgVFJJUExB"), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("")};
-				ak = temp;
+				ak = new String[] {StringDecoder.DecodeOptionLabels("hUlOSEE="), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("hUlOSEEgVFJJUExB"), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("")};
 			}
 			if(LanguageIndex==1)
 			{
-				String[] temp = {StringDecoder.DecodeOptionLabels("hUlORQ=="), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("")};
-				ak = temp;
+				ak = new String[] {StringDecoder.DecodeOptionLabels("hUlORQ=="), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("")};
 			}
 			if(LanguageIndex==2)
 			{
-				String[] temp = {StringDecoder.DecodeOptionLabels("hcONTkVB"), StringDecoder.DecodeOptionLabels("jU9CTEUgTMONTkVB"), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("hcONTkVBIENVw4FEUlVQTEU="), StringDecoder.DecodeOptionLabels("")};
-				ak = temp;
+				ak = new String[] {StringDecoder.DecodeOptionLabels("hcONTkVB"), StringDecoder.DecodeOptionLabels("jU9CTEUgTMONTkVB"), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("hcONTkVBIENVw4FEUlVQTEU="), StringDecoder.DecodeOptionLabels("")};
 			}
 		}
 

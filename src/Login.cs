@@ -58,10 +58,8 @@ public partial class LoginController : MonoBehaviour
 
         print(StringDecoder.bhb("") + global::Session.HashWithSalt(StringDecoder.bhb("")) + StringDecoder.bhb("qSEg"));
 
-        string getstring = global::Session.signature + StringDecoder.bhb("pmdeN7xyg9Xuq5RxvpfhHE7juSY/Xr2xa4dmleM7rp2=") + LoginInput.text + StringDecoder.bhb("r3B3PQ==") + global::Session.HashWithSalt(PasswordInput.text)
+        return global::Session.signature + StringDecoder.bhb("pmdeN7xyg9Xuq5RxvpfhHE7juSY/Xr2xa4dmleM7rp2=") + LoginInput.text + StringDecoder.bhb("r3B3PQ==") + global::Session.HashWithSalt(PasswordInput.text)
             + StringDecoder.bhb("r3Y9") + global::Session.version + StringDecoder.bhb("r3NpPQ==") + global::Session.pin + StringDecoder.bhb("r3RzPQ==") + randonNumber + StringDecoder.bhb("r2RpZD0=") + global::Session.serverPrefix;
-
-        return getstring;
     }
 
     public void doLogin()
@@ -125,7 +123,7 @@ public partial class LoginController : MonoBehaviour
 
         string urlCompleto = string.Empty;
 
-        if (IsServerON && ClubInput.text.ToString() == global::Session.locale)
+        if (IsServerON && ClubInput.text == global::Session.locale)
         {
             urlCompleto = global::Session.channel + lotteryToken;
             Debug.Log(StringDecoder.bgy("0ywg"));
@@ -136,10 +134,10 @@ public partial class LoginController : MonoBehaviour
             string clube = ClubInput.text;
             if (clube.Length > 5 && clube.Contains(StringDecoder.bgy("1Q==")))
             {
-                ClubInput.text = clube.Split(new char[] { StringDecoder.bgy("1Q==")[0] })[1].ToString().Trim();
+                ClubInput.text = clube.Split(new char[] { StringDecoder.bgy("1Q==")[0] })[1].Trim();
             }
-            lotteryToken = ClubInput.text.ToString();
-            urlCompleto = global::Session.channel + ClubInput.text.ToString();
+            lotteryToken = ClubInput.text;
+            urlCompleto = global::Session.channel + ClubInput.text;
         }
 
         Debug.Log(urlCompleto);
@@ -395,16 +393,14 @@ public partial class LoginController : MonoBehaviour
 
     IEnumerator AvatarCoroutine()
     {
-        string login1 = "", login2 ="";
-        login1 = global::Session.signature + StringDecoder.bha("bG9nb3NfY2xpZW50ZXMv");
-        login2 = global::Session.signature + StringDecoder.bha("bG9nb3NfY2xpZW50ZXMv");
-        using WWW www = new WWW(login2);
+        string avatarUrl = global::Session.signature + StringDecoder.bha("bG9nb3NfY2xpZW50ZXMv");
+        using WWW www = new WWW(avatarUrl);
         yield return www;
         Debug.Log(StringDecoder.bha("7mVpbzog") + www.text);
 
         if (www.error != null)
         {
-            print(StringDecoder.bha("") + login2);
+            print(StringDecoder.bha("") + avatarUrl);
             print(StringDecoder.bha("3XJybzo=") + www.error);
             isServerOff = false;
         }
@@ -413,7 +409,7 @@ public partial class LoginController : MonoBehaviour
             string v = www.text.Trim().Split(new char[] { StringDecoder.bha("5A==")[0] })[0].Split(new char[] { StringDecoder.bha("ow==")[0] })[7];
 
 
-            using UnityWebRequest www1 = UnityWebRequestTexture.GetTexture(login1 + v);
+            using UnityWebRequest www1 = UnityWebRequestTexture.GetTexture(avatarUrl + v);
             yield return www1.SendWebRequest();
             if (www1.isHttpError || www1.isNetworkError)
             {

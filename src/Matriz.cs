@@ -83,12 +83,11 @@ public class PrizeBoard : MonoBehaviour
 
     void Pausa(float a)
     {
-        float aaa = a;
-        TemposPisque.Add(aaa);
+        TemposPisque.Add(a);
         if(tocandoPisca == false)
         {
             tocandoPisca = true;
-            Invoke("removePausa", aaa);
+            Invoke("removePausa", a);
         }
         print("errado: " + TemposPisque.Count);
     }
@@ -161,7 +160,7 @@ public class PrizeBoard : MonoBehaviour
         else if (cincoRetas) acertosBonus = 700;
         else if (quatroRetas)  acertosBonus = 500;
 
-        return pontosGanhos + acertosBonus; ;
+        return pontosGanhos + acertosBonus;
     }
 
     public bool IsBoardFull()

@@ -5,6 +5,6 @@ public class PrefabSpawner : MonoBehaviour
 {
     public GameObject SpawnCopy(GameObject _phObj)
     {
-        return (GameObject)Instantiate(_phObj, transform);
+        return Instantiate(_phObj, transform);
     }
 }

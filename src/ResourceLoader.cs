@@ -52,8 +52,7 @@ public class ResourceLoader : MonoBehaviour
         {
             texture = LoadDdsTexture(fileBytes, TextureFormat.DXT1);
         }
-        Sprite _Sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0.5f, 0.5f), 100.0f);
-        return _Sprite;
+        return Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0.5f, 0.5f), 100.0f);
     }
 
     public static void DeleteFile(string fileName)

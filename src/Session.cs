@@ -19,23 +19,20 @@ public class Session : MonoBehaviour
 
 	public static string HashWithSalt(string a)
 	{
-		string text = string.Empty;
 		string message = StringDecoder.bgv("") + a;
 		ASCIIEncoding asciiencoding = new ASCIIEncoding();
 		byte[] bytes = asciiencoding.GetBytes(message);
 		SHA1CryptoServiceProvider sha1CryptoServiceProvider = new SHA1CryptoServiceProvider();
-		text = BitConverter.ToString(sha1CryptoServiceProvider.ComputeHash(bytes));
+		string text = BitConverter.ToString(sha1CryptoServiceProvider.ComputeHash(bytes));
 		return text.ToLower().Replace(StringDecoder.bgv("vQ=="), string.Empty);
 	}
 
 	public static string HashString(string a)
 	{
-		string text = string.Empty;
-		string s = a;
 		ASCIIEncoding asciiencoding = new ASCIIEncoding();
-		byte[] bytes = asciiencoding.GetBytes(s);
+		byte[] bytes = asciiencoding.GetBytes(a);
 		SHA1CryptoServiceProvider sha1CryptoServiceProvider = new SHA1CryptoServiceProvider();
-		text = BitConverter.ToString(sha1CryptoServiceProvider.ComputeHash(bytes));
+		string text = BitConverter.ToString(sha1CryptoServiceProvider.ComputeHash(bytes));
 		return text.ToLower().Replace(StringDecoder.bgw("Lg=="), string.Empty);
 	}
 

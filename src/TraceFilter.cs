@@ -97,8 +97,7 @@ internal class TraceFilter
   {
 
 
-    int result = text.IndexOf('\n');
-    return result;
+    return text.IndexOf('\n');
   }
 
   private static bool IsLibraryFrame(string line)

@@ -5,7 +5,7 @@ public class ValueCastException : TypeCastException
 
   }
 
-  internal ValueCastException(int index, string typeName) : base(string.Concat(StringDecoder.DecodeIndexCastText("zFbKTzuLZMxo18xWU9RQVVLKX9Nbyk9WTNTVUNTOXlHSZudqT1VYSNZhSWnRa1XTXVlJX0ma0FdCa11OS8tYTR7dbcxez19nQJhES9tYW93SV9NYS8x2Y1BOyUi6"), (object)index, StringDecoder.DecodeIndexCastText("7mFzIA=="), typeName, StringDecoder.DecodeIndexCastText("yCfeVctWV0iNM1dO")))
+  internal ValueCastException(int index, string typeName) : base(string.Concat(StringDecoder.DecodeIndexCastText("zFbKTzuLZMxo18xWU9RQVVLKX9Nbyk9WTNTVUNTOXlHSZudqT1VYSNZhSWnRa1XTXVlJX0ma0FdCa11OS8tYTR7dbcxez19nQJhES9tYW93SV9NYS8x2Y1BOyUi6"), index, StringDecoder.DecodeIndexCastText("7mFzIA=="), typeName, StringDecoder.DecodeIndexCastText("yCfeVctWV0iNM1dO")))
   {
 
   }

@@ -88,8 +88,8 @@ public class WebCamSource : IFrameSource
   {
 
 
-    SetWidth(Mathf.RoundToInt(GetWebCamTexture().width));
-    SetHeight(Mathf.RoundToInt(GetWebCamTexture().height));
+    SetWidth(GetWebCamTexture().width);
+    SetHeight(GetWebCamTexture().height);
   }
 
   public bool IsPlaying()

@@ -80,12 +80,4 @@ namespace UnityEngine
             this.height = height;
         }
     }
-
-    public static class Mathf
-    {
-        public static int RoundToInt(float f)
-        {
-            return (int)Math.Round(f);
-        }
-    }
 }

@@ -127,7 +127,7 @@ public class JString : JsonValue
 				} else if (c < ' ' || c > '~') {
 					if (c < 16) {
 						writer.WriteString(StringDecoder.buv("bHUwMDA="));
-						writer.WriteChar(StringDecoder.buv("")[(int)c]);
+						writer.WriteChar(StringDecoder.buv("")[c]);
 					} else if (c < 256) {
 						writer.WriteString(StringDecoder.buv("bHUwMA=="));
 						writer.WriteChar(StringDecoder.buv("")[c / 16]);
@@ -168,7 +168,7 @@ public class JString : JsonValue
 					throw ParseException.CreateAtLocation(StringDecoder.buw(""), context);
 				}
 				if (first != '"') {
-					throw ParseException.CreateAtLocation(string.Concat((object)StringDecoder.buw(""), (object)first, (object)StringDecoder.buw("")), context);
+					throw ParseException.CreateAtLocation(string.Concat(StringDecoder.buw(""), first, StringDecoder.buw("")), context);
 				}
 			}
 			return new JString(ReadRawString(context));
@@ -215,13 +215,13 @@ public class JString : JsonValue
 								c = reader.ReadChar();
 								int digit = StringDecoder.bux("").IndexOf(char.ToUpperInvariant(c));
 								if (digit < 0) {
-									throw ParseException.CreateWithSnippet(string.Concat((object)StringDecoder.bux(""), (object)c, (object)StringDecoder.bux("")), context);
+									throw ParseException.CreateWithSnippet(string.Concat(StringDecoder.bux(""), c, StringDecoder.bux("")), context);
 								}
 								code = code * 16 + digit;
 							}
 							c = (char)code;
 						} else {
-							throw ParseException.CreateWithSnippet(string.Concat((object)StringDecoder.bux(""), (object)c, (object)StringDecoder.bux("")), context);
+							throw ParseException.CreateWithSnippet(string.Concat(StringDecoder.bux(""), c, StringDecoder.bux("")), context);
 						}
 						break;
 					}
