@@ -608,7 +608,7 @@ public class PrizeBoard : MonoBehaviour
 
     public void ShowCellByValue(int indexBola)
     {
-        for (int i = 0; i < 20; i++)
+        for (int i = 0; i < cellIds.Length; i++)
         {
             if (cellIds[i] == indexBola)
             {
@@ -624,7 +624,7 @@ public class PrizeBoard : MonoBehaviour
 
         qtdClickIdentificado++;
 
-        for (int pai = 0; pai < 20; pai++)
+        for (int pai = 0; pai < cellIds.Length; pai++)
         {
             if (cellIds[pai] == id)
             {
