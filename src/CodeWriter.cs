@@ -142,7 +142,7 @@ internal class CodeWriter
   {
 
 
-    return options.GetExtraFlag();
+    return options.IsSingleLine();
   }
 
   internal string GetText()

@@ -1,51 +1,51 @@
 public class FieldBase
 {
-	private bool enabled = true;
+	private bool allowFlexibleLiterals = true;
 	
-	private int count;
+	private int startIndex;
 	
-	private bool flag;
+	private bool lenientParsing;
 	
-	private string text;
+	private string sourceName;
 	
 	
-	public void SetEnabled(bool value)
+	public void SetAllowFlexibleLiterals(bool value)
 	{
-		enabled = value;
+		allowFlexibleLiterals = value;
 	}
 	
-	public bool IsEnabled()
+	public bool AllowsFlexibleLiterals()
 	{
-		return enabled;
+		return allowFlexibleLiterals;
 	}
 	
-	public void SetCount(int value)
+	public void SetStartIndex(int value)
 	{
-		count = value;
-	}
-
-	public int GetCount()
-	{
-		return count;
+		startIndex = value;
 	}
 
-	public void SetFlag(bool value)
+	public int GetStartIndex()
 	{
-		flag = value;
-	}
-	
-	public bool GetFlag()
-	{
-		return flag;
-	}
-	
-	public void SetText(string value)
-	{
-		text = value;
+		return startIndex;
 	}
 
-	public string GetText()
+	public void SetLenientParsing(bool value)
 	{
-		return text;
+		lenientParsing = value;
+	}
+	
+	public bool UsesLenientParsing()
+	{
+		return lenientParsing;
+	}
+	
+	public void SetSourceName(string value)
+	{
+		sourceName = value;
+	}
+
+	public string GetSourceName()
+	{
+		return sourceName;
 	}
 }

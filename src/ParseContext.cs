@@ -17,7 +17,7 @@ internal class ParseContext
     }
 
     settings = parseSettings;
-    reader = new CharReader(text, parseSettings.GetCount(), this);
+    reader = new CharReader(text, parseSettings.GetStartIndex(), this);
   }
 
   internal CharReader GetReader()
@@ -38,7 +38,7 @@ internal class ParseContext
   {
 
 
-    if (settings.IsEnabled())
+    if (settings.AllowsFlexibleLiterals())
     {
 
       string text = literal.Replace('e', 'E');
@@ -79,13 +79,13 @@ internal class ParseContext
   {
 
 
-    return settings.GetFlag();
+    return settings.UsesLenientParsing();
   }
 
   internal string GetSourceName()
   {
 
 
-    return settings.GetText();
+    return settings.GetSourceName();
   }
 }

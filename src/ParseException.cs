@@ -72,7 +72,7 @@ public class ParseException : ArgumentException
     {
 
 
-      return GetSourceSuffix(settings.GetText());
+      return GetSourceSuffix(settings.GetSourceName());
     }
 
     return GetSourceSuffix(null);

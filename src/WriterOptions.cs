@@ -13,7 +13,7 @@ public class WriterOptions
 		CrLf
 	};
 
-	private bool extraFlag;
+	private bool singleLine;
 
 	private bool humanReadable;
 
@@ -30,14 +30,14 @@ public class WriterOptions
 	{
 	}
 	
-	public void SetExtraFlag(bool value)
+	public void SetSingleLine(bool value)
 	{
-		extraFlag = value;
+		singleLine = value;
 	}
 	
-	public bool GetExtraFlag()
+	public bool IsSingleLine()
 	{
-		return extraFlag;
+		return singleLine;
 	}
 	
 	public void SetHumanReadable(bool value)

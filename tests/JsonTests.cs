@@ -144,7 +144,7 @@ public class JsonTests
         Assert.Equal("{" + newLine, lines[0]);
         Assert.Equal(3, new System.Collections.Generic.HashSet<string>(lines).Count);
 
-        options.SetExtraFlag(true);
+        options.SetSingleLine(true);
         Assert.True(new CodeWriter(options).IsSingleLine());
     }
 
