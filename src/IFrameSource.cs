@@ -8,16 +8,16 @@ public interface IFrameSource {
     Texture OutputTexture();
     int Width();
     int Height();
-    void Play2();
-    bool IsPlaying();
+    void UpdateSize();
     bool IsReady();
-    void Pause();
-    void Stop2();
+    bool IsPlaying();
+    void Play();
+    void Stop();
     void Reset();
-    Color32[] ProcessPixels(Color32[] data);
-    float Duration();
-    bool IsLooping();
-    Vector3 Position();
+    Color32[] GetPixels(Color32[] data);
+    float RotationAngle();
+    bool IsMirrored();
+    Vector3 Rotation();
     Vector3 Scale();
-    int FrameCount();
+    int Checksum();
 }

@@ -84,7 +84,7 @@ public class WebCamSource : IFrameSource
     height = value;
   }
 
-  public void Play2()
+  public void UpdateSize()
   {
 
 
@@ -92,7 +92,7 @@ public class WebCamSource : IFrameSource
     SetHeight(GetWebCamTexture().height);
   }
 
-  public bool IsPlaying()
+  public bool IsReady()
   {
 
     if (GetWebCamTexture() != null)
@@ -105,21 +105,21 @@ public class WebCamSource : IFrameSource
     return false;
   }
 
-  public bool IsReady()
+  public bool IsPlaying()
   {
 
 
     return GetWebCamTexture().isPlaying;
   }
 
-  public void Pause()
+  public void Play()
   {
 
 
     GetWebCamTexture().Play();
   }
 
-  public void Stop2()
+  public void Stop()
   {
 
 
@@ -138,7 +138,7 @@ public class WebCamSource : IFrameSource
     }
   }
 
-  public Color32[] ProcessPixels(Color32[] buffer = null)
+  public Color32[] GetPixels(Color32[] buffer = null)
   {
 
     if (buffer == null || buffer.Length != GetWebCamTexture().width * GetWebCamTexture().height)
@@ -151,34 +151,34 @@ public class WebCamSource : IFrameSource
     return GetWebCamTexture().GetPixels32(buffer);
   }
 
-  public float Duration()
+  public float RotationAngle()
   {
 
 
     return -GetWebCamTexture().videoRotationAngle;
   }
 
-  public bool IsLooping()
+  public bool IsMirrored()
   {
 
 
     return GetWebCamTexture().videoVerticallyMirrored;
   }
 
-  public Vector3 Position()
+  public Vector3 Rotation()
   {
 
 
-    return new Vector3(0f, 0f, Duration());
+    return new Vector3(0f, 0f, RotationAngle());
   }
 
   public Vector3 Scale()
   {
 
-    return new Vector3(1f, (!IsLooping()) ? 1f : -1f, 1f);
+    return new Vector3(1f, (!IsMirrored()) ? 1f : -1f, 1f);
   }
 
-  public int FrameCount()
+  public int Checksum()
   {
 
 

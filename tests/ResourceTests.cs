@@ -151,25 +151,25 @@ public class ResourceTests
     public void WebcamDeliversFramesOfTheRequestedSize()
     {
         WebCamSource source = new WebCamSource();
-        int idle = source.FrameCount();
-        Assert.False(source.IsPlaying());
+        int idle = source.Checksum();
+        Assert.False(source.IsReady());
 
-        source.Pause();
-        source.Play2();
+        source.Play();
+        source.UpdateSize();
 
         Assert.Equal(640, source.Width());
         Assert.Equal(480, source.Height());
-        Assert.True(source.IsPlaying());
         Assert.True(source.IsReady());
-        Assert.NotEqual(idle, source.FrameCount());
+        Assert.True(source.IsPlaying());
+        Assert.NotEqual(idle, source.Checksum());
         Color32[] buffer = new Color32[640 * 480];
-        Assert.Same(buffer, source.ProcessPixels(buffer));
-        Assert.Equal(640 * 480, source.ProcessPixels(new Color32[3]).Length);
-        Assert.Equal(0f, source.Duration());
-        Assert.Equal(0f, source.Position().z);
+        Assert.Same(buffer, source.GetPixels(buffer));
+        Assert.Equal(640 * 480, source.GetPixels(new Color32[3]).Length);
+        Assert.Equal(0f, source.RotationAngle());
+        Assert.Equal(0f, source.Rotation().z);
         Assert.Equal(1f, source.Scale().y);
 
         source.Reset();
-        Assert.False(source.IsReady());
+        Assert.False(source.IsPlaying());
     }
 }
