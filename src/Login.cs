@@ -43,13 +43,13 @@ public partial class LoginController : MonoBehaviour
 
     string previousServerUrl = string.Empty;
 
-    string lotteryToken = string.Empty;
+    string clubCode = string.Empty;
 
-    bool isServerOff = false;
+    bool isLoadingAvatar = false;
 
-    bool IsServerON;
-    List<string> revendastr = new List<string>();
+    bool hasSavedClub;
     List<string> clubestr = new List<string>();
+    List<string> revendastr = new List<string>();
 
     public string BuildUrl()
     {
@@ -68,32 +68,32 @@ public partial class LoginController : MonoBehaviour
         StartCoroutine(LoginCoroutine());
     }
 
-    public void ParseResponse(string v)
+    public void ParseResponse(string response)
     {
-        if (v != null)
+        if (response != null)
         {
-            Debug.Log(StringDecoder.bhc("zVIg") + v);
+            Debug.Log(StringDecoder.bhc("zVIg") + response);
 
 
-            string[] value = v.Split(new char[] { '\r' });
-            string[] value2 = v.Split(new char[] { '\n' });
+            string[] crLines = response.Split(new char[] { '\r' });
+            string[] lfLines = response.Split(new char[] { '\n' });
 
-            if (value.Length > 2)
+            if (crLines.Length > 2)
             {
-                if (value[2].Contains(StringDecoder.bhc("z01JTiBHQU1FUw==")))
+                if (crLines[2].Contains(StringDecoder.bhc("z01JTiBHQU1FUw==")))
                 {
-                    ClubInput.text = value[1];
+                    ClubInput.text = crLines[1];
                 }
                 else
                 {
                     StatusText.text = StringDecoder.bhc("");
                 }
             }
-            else if (value2.Length > 2)
+            else if (lfLines.Length > 2)
             {
-                if (value2[2].Contains(StringDecoder.bhc("z01JTiBHQU1FUw==")))
+                if (lfLines[2].Contains(StringDecoder.bhc("z01JTiBHQU1FUw==")))
                 {
-                    ClubInput.text = value2[1];
+                    ClubInput.text = lfLines[1];
                 }
                 else
                 {
@@ -123,9 +123,9 @@ public partial class LoginController : MonoBehaviour
 
         string urlCompleto = string.Empty;
 
-        if (IsServerON && ClubInput.text == global::Session.locale)
+        if (hasSavedClub && ClubInput.text == global::Session.locale)
         {
-            urlCompleto = global::Session.channel + lotteryToken;
+            urlCompleto = global::Session.channel + clubCode;
             Debug.Log(StringDecoder.bgy("0ywg"));
         }
         else
@@ -136,7 +136,7 @@ public partial class LoginController : MonoBehaviour
             {
                 ClubInput.text = clube.Split(new char[] { StringDecoder.bgy("1Q==")[0] })[1].Trim();
             }
-            lotteryToken = ClubInput.text;
+            clubCode = ClubInput.text;
             urlCompleto = global::Session.channel + ClubInput.text;
         }
 
@@ -176,9 +176,9 @@ public partial class LoginController : MonoBehaviour
 
                 RememberToggle.interactable = false;
 
-                ClubInput.text = fantasia + StringDecoder.bgy("iXwg") + lotteryToken;
+                ClubInput.text = fantasia + StringDecoder.bgy("iXwg") + clubCode;
 
-                isServerOff = true;
+                isLoadingAvatar = true;
 
                 StartCoroutine(AvatarCoroutine());
 
@@ -188,7 +188,7 @@ public partial class LoginController : MonoBehaviour
             else
             {
                 StatusText.text = StringDecoder.bgy("Q2FycmVnYW5kbyB0YWJsZXR1ZGkgYm9sw6NvLi4uLg==");
-                IsServerON = false;
+                hasSavedClub = false;
             }
         }
 
@@ -201,7 +201,7 @@ public partial class LoginController : MonoBehaviour
     {
         StatusText.text = StringDecoder.bhd("");
 
-        if (isServerOff)
+        if (isLoadingAvatar)
         {
             return;
         }
@@ -221,7 +221,7 @@ public partial class LoginController : MonoBehaviour
 
                 PlayerPrefs.SetString(StringDecoder.bhd("VGVydmVyMg=="), global::Session.signature);
                 PlayerPrefs.SetString(StringDecoder.bhd("QWFudGFzaWE="), fantasia);
-                PlayerPrefs.SetString(StringDecoder.bhd("VGVydmVyaWQ="), lotteryToken);
+                PlayerPrefs.SetString(StringDecoder.bhd("VGVydmVyaWQ="), clubCode);
                 PlayerPrefs.SetString(StringDecoder.bhd(""), StringDecoder.bhd("SWFv"));
 
                 ClubPanel.SetActive(true);
@@ -231,7 +231,7 @@ public partial class LoginController : MonoBehaviour
                 PlayerPrefs.SetString(StringDecoder.bhd("VWV2ZW5kYQ=="), ResellerInput.text);
 
                 PlayerPrefs.SetString(StringDecoder.bhd(""), StringDecoder.bhd("VGlt"));
-                IsServerON = true;
+                hasSavedClub = true;
 
                 StatusText.text = string.Empty;
 
@@ -267,9 +267,9 @@ public partial class LoginController : MonoBehaviour
     {
         if (global::Session.serverPrefix == StringDecoder.bhe("KjAyMDMwNDA1MA=="))
         {
-            DeviceIdentifier cpu = new DeviceIdentifier();
+            DeviceIdentifier device = new DeviceIdentifier();
 
-            global::Session.serverPrefix = cpu.GetDeviceId().Replace(StringDecoder.bhe("Ng=="), string.Empty).Replace(StringDecoder.bhe("IQ=="), string.Empty);
+            global::Session.serverPrefix = device.GetDeviceId().Replace(StringDecoder.bhe("Ng=="), string.Empty).Replace(StringDecoder.bhe("IQ=="), string.Empty);
         }
 
         LoginButtons[0].interactable = true;
@@ -354,8 +354,8 @@ public partial class LoginController : MonoBehaviour
 
         if (PlayerPrefs.GetString(StringDecoder.bhf("k2VydmVyaWQ="), StringDecoder.bhf("")) != StringDecoder.bhf(""))
         {
-            lotteryToken = PlayerPrefs.GetString(StringDecoder.bhf("k2VydmVyaWQ="));
-            IsServerON = true;
+            clubCode = PlayerPrefs.GetString(StringDecoder.bhf("k2VydmVyaWQ="));
+            hasSavedClub = true;
         }
 
 
@@ -364,7 +364,7 @@ public partial class LoginController : MonoBehaviour
 
             ClubInput.text = global::Session.locale;
             
-            lotteryToken = global::Session.locale.Split(new char[] { StringDecoder.bhf("nA==")[0] })[0].Trim();
+            clubCode = global::Session.locale.Split(new char[] { StringDecoder.bhf("nA==")[0] })[0].Trim();
 
             fantasia = global::Session.locale.Split(new char[] { StringDecoder.bhf("nA==")[0] })[1].Trim();
 
@@ -372,7 +372,7 @@ public partial class LoginController : MonoBehaviour
         }
         else
         {
-            global::Session.locale = fantasia + StringDecoder.bhf("wHwg") + lotteryToken;
+            global::Session.locale = fantasia + StringDecoder.bhf("wHwg") + clubCode;
             ClubInput.text = global::Session.locale;
 
         }
@@ -402,16 +402,16 @@ public partial class LoginController : MonoBehaviour
         {
             print(StringDecoder.bha("") + avatarUrl);
             print(StringDecoder.bha("3XJybzo=") + www.error);
-            isServerOff = false;
+            isLoadingAvatar = false;
         }
         else
         {
-            string v = www.text.Trim().Split(new char[] { StringDecoder.bha("5A==")[0] })[0].Split(new char[] { StringDecoder.bha("ow==")[0] })[7];
+            string avatarFile = www.text.Trim().Split(new char[] { StringDecoder.bha("5A==")[0] })[0].Split(new char[] { StringDecoder.bha("ow==")[0] })[7];
 
 
-            using UnityWebRequest www1 = UnityWebRequestTexture.GetTexture(avatarUrl + v);
-            yield return www1.SendWebRequest();
-            if (www1.isHttpError || www1.isNetworkError)
+            using UnityWebRequest textureRequest = UnityWebRequestTexture.GetTexture(avatarUrl + avatarFile);
+            yield return textureRequest.SendWebRequest();
+            if (textureRequest.isHttpError || textureRequest.isNetworkError)
             {
                 Debug.Log(StringDecoder.bha("3XJybyBkZSByZWRlL2ludGVybmV0"));
 
@@ -419,7 +419,7 @@ public partial class LoginController : MonoBehaviour
             }
             else
             {
-                Texture myTexture = ((DownloadHandlerTexture)www1.downloadHandler).texture;
+                Texture myTexture = ((DownloadHandlerTexture)textureRequest.downloadHandler).texture;
                 if (myTexture != null)
                 {
                     Destroy(global::Session.avatar);
@@ -430,7 +430,7 @@ public partial class LoginController : MonoBehaviour
 
             }
 
-            isServerOff = false;
+            isLoadingAvatar = false;
 
         }
 
@@ -445,8 +445,8 @@ public partial class LoginController : MonoBehaviour
     {
         ClubDropdown.ClearOptions();
         ResellerDropdown.ClearOptions();
-        revendastr.Clear();
         clubestr.Clear();
+        revendastr.Clear();
 
 
 
@@ -455,23 +455,6 @@ public partial class LoginController : MonoBehaviour
         {
             int sz = PlayerPrefs.GetInt(StringDecoder.bhg(""), -1);
 
-
-            if (sz > 0)
-            {
-
-                for (int i = 0; i < sz; i++)
-                {
-                    clubestr.Add(PlayerPrefs.GetString(StringDecoder.bhg("") + i.ToString()));
-                }
-
-                ResellerDropdown.AddOptions(clubestr);
-
-            }
-        }
-
-        if (PlayerPrefs.HasKey(StringDecoder.bhg("")))
-        {
-            int sz = PlayerPrefs.GetInt(StringDecoder.bhg(""), -1);
 
             if (sz > 0)
             {
@@ -481,7 +464,24 @@ public partial class LoginController : MonoBehaviour
                     revendastr.Add(PlayerPrefs.GetString(StringDecoder.bhg("") + i.ToString()));
                 }
 
-                ClubDropdown.AddOptions(revendastr);
+                ResellerDropdown.AddOptions(revendastr);
+
+            }
+        }
+
+        if (PlayerPrefs.HasKey(StringDecoder.bhg("")))
+        {
+            int sz = PlayerPrefs.GetInt(StringDecoder.bhg(""), -1);
+
+            if (sz > 0)
+            {
+
+                for (int i = 0; i < sz; i++)
+                {
+                    clubestr.Add(PlayerPrefs.GetString(StringDecoder.bhg("") + i.ToString()));
+                }
+
+                ClubDropdown.AddOptions(clubestr);
 
             }
         }
@@ -489,26 +489,26 @@ public partial class LoginController : MonoBehaviour
 
     }
 
-    void SalvarValoresCombo(string v, string v2)
+    void SalvarValoresCombo(string clube, string revenda)
     {
-        if (!revendastr.Contains(v))
+        if (!clubestr.Contains(clube))
         {
-            revendastr.Add(v);
-            PlayerPrefs.SetInt(StringDecoder.bhh(""), revendastr.Count);
-
-            for (int i = 0; i < revendastr.Count; i++)
-            {
-                PlayerPrefs.SetString(StringDecoder.bhh("") + i.ToString(), revendastr[i]);
-            }
-        }
-
-        if (!clubestr.Contains(v2))
-        {
-            clubestr.Add(v2);
+            clubestr.Add(clube);
             PlayerPrefs.SetInt(StringDecoder.bhh(""), clubestr.Count);
+
             for (int i = 0; i < clubestr.Count; i++)
             {
                 PlayerPrefs.SetString(StringDecoder.bhh("") + i.ToString(), clubestr[i]);
+            }
+        }
+
+        if (!revendastr.Contains(revenda))
+        {
+            revendastr.Add(revenda);
+            PlayerPrefs.SetInt(StringDecoder.bhh(""), revendastr.Count);
+            for (int i = 0; i < revendastr.Count; i++)
+            {
+                PlayerPrefs.SetString(StringDecoder.bhh("") + i.ToString(), revendastr[i]);
             }
         }
 
