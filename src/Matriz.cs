@@ -81,19 +81,19 @@ public class PrizeBoard : MonoBehaviour
         }
     }
 
-    void Pausa(float a)
+    void Pausa(float segundos)
     {
-        TemposPisque.Add(a);
+        TemposPisque.Add(segundos);
         if(tocandoPisca == false)
         {
             tocandoPisca = true;
-            Invoke("removePausa", a);
+            Invoke("removePausa", segundos);
         }
         print("errado: " + TemposPisque.Count);
     }
-    IEnumerator pisque2(float a)
+    IEnumerator pausaPisca(float segundos)
     {
-        Pausa(a);
+        Pausa(segundos);
         
         yield return new WaitForSeconds(0f);
     }
@@ -114,9 +114,9 @@ public class PrizeBoard : MonoBehaviour
 
 
     #region resetar
-    void resetaCelula(int a)
+    void resetaCelula(int indice)
     {
-        Cells[a].ResetState();
+        Cells[indice].ResetState();
     }
 
     public void Reset()
@@ -134,11 +134,11 @@ public class PrizeBoard : MonoBehaviour
         qtdClickIdentificado = 0;
         contaEsperaPisca = 0;
         acabouLinhaTodos = false;
-        acabouLinha = false;
-        acabouLinhaQuatro = false;
-        comecaRetas = false;
-        acabouLinha2 = false;
-        acabouLinha2a = false;
+        acabouLinhaA = false;
+        acabouLinhaB = false;
+        acabouLinhaC = false;
+        acabouLinhaD = false;
+        acabouLinhaE = false;
         esperarFimPisca = false;
         IsBusy = false;
         TemposPisque.Clear();
@@ -347,17 +347,17 @@ public class PrizeBoard : MonoBehaviour
         CheckCompletion();
     }
 
-    void QuemmudaCor(int a)
+    void QuemmudaCor(int indice)
     {
     }
 
-    void limpaCor(int a)
+    void limpaCor(int indice)
     {
     }
 
-    void MudaCor(int a)
+    void MudaCor(int indice)
     {
-        Highlighted[a] = true;
+        Highlighted[indice] = true;
     }
     void Update()
     {
@@ -606,11 +606,11 @@ public class PrizeBoard : MonoBehaviour
 
     }
 
-    public void ShowCellByValue(int indexBola)
+    public void ShowCellByValue(int valor)
     {
         for (int i = 0; i < cellIds.Length; i++)
         {
-            if (cellIds[i] == indexBola)
+            if (cellIds[i] == valor)
             {
                 ShowCell(i);
                 break;
@@ -624,18 +624,18 @@ public class PrizeBoard : MonoBehaviour
 
         qtdClickIdentificado++;
 
-        for (int pai = 0; pai < cellIds.Length; pai++)
+        for (int i = 0; i < cellIds.Length; i++)
         {
-            if (cellIds[pai] == id)
+            if (cellIds[i] == id)
             {
-                ShowCell(pai);
-                pischoIndex = pai;
+                ShowCell(i);
+                pischoIndex = i;
                 if(qtdClickIdentificado > 40)
                 {
-                    if(!Matched[pai])
+                    if(!Matched[i])
                         acertouTudoDireto = true;
                 }
-                Matched[pai] = true;
+                Matched[i] = true;
                 verificaMatrizes();
                 pontosGanhos++;
                 CheckCompletion();
@@ -648,13 +648,13 @@ public class PrizeBoard : MonoBehaviour
         }
     }
 
-    IEnumerator piscaUpFim(int[] ab)
+    IEnumerator piscaUpFim(int[] celulas)
     {
         float f;
         f = 1;
-        for (int i = 0; i < ab.Length; i++)
+        for (int i = 0; i < celulas.Length; i++)
         {
-            Cells[ab[i]].transform.localScale.Normalize();
+            Cells[celulas[i]].transform.localScale.Normalize();
         }
         while (tocandoPisca)
         {
@@ -667,23 +667,23 @@ public class PrizeBoard : MonoBehaviour
                 f = 1;
             }
 
-            for (int i = 0; i < ab.Length; i++)
+            for (int i = 0; i < celulas.Length; i++)
             {
-                Cells[ab[i]].transform.localScale = new Vector3(f, f, 1);
+                Cells[celulas[i]].transform.localScale = new Vector3(f, f, 1);
             }
             yield return new WaitForSeconds(0.3f);
         }
 
         f = 1;
-        for (int i = 0; i < ab.Length; i++)
+        for (int i = 0; i < celulas.Length; i++)
         {
-            Cells[ab[i]].transform.localScale = new Vector3(1.15f, 1.14f, 1f);
+            Cells[celulas[i]].transform.localScale = new Vector3(1.15f, 1.14f, 1f);
         }
     }
 
     void piscaCortarLinha(int[] numers, int tipo)
     {
-        StartCoroutine(pisque2(tipo));
+        StartCoroutine(pausaPisca(tipo));
         StartCoroutine(piscaUpFim(numers));
         for (int i = 0; i < numers.Length; i++)
         {
@@ -722,40 +722,40 @@ public class PrizeBoard : MonoBehaviour
         }
         else
         {
-            if (!acabouLinha && IsGroupAComplete() && HintsEnabled)
+            if (!acabouLinhaA && IsGroupAComplete() && HintsEnabled)
             {
-                acabouLinha = true;
+                acabouLinhaA = true;
                 piscaCortarLinha(GroupA,1);
             }
-            if (!acabouLinhaQuatro && IsGroupBComplete() && HintsEnabled)
+            if (!acabouLinhaB && IsGroupBComplete() && HintsEnabled)
             {
-                acabouLinhaQuatro = true;
+                acabouLinhaB = true;
                 piscaCortarLinha(GroupB,1);
             }
-            if (!comecaRetas && IsGroupCComplete() && HintsEnabled)
+            if (!acabouLinhaC && IsGroupCComplete() && HintsEnabled)
             {
-                comecaRetas = true;
+                acabouLinhaC = true;
                 piscaCortarLinha(GroupC,1);
             }
-            if (!acabouLinha2 && IsGroupDComplete() && HintsEnabled)
+            if (!acabouLinhaD && IsGroupDComplete() && HintsEnabled)
             {
-                acabouLinha2 = true;
+                acabouLinhaD = true;
                 piscaCortarLinha(GroupD,1);
             }
-            if (!acabouLinha2a && IsGroupEComplete() && HintsEnabled)
+            if (!acabouLinhaE && IsGroupEComplete() && HintsEnabled)
             {
-                acabouLinha2a = true;
+                acabouLinhaE = true;
                 piscaCortarLinha(GroupE,1);
             }
         }
     }
 
-    bool acabouLinha = false;
+    bool acabouLinhaA = false;
     bool acabouLinhaTodos = false;
-    bool acabouLinhaQuatro = false;
-    bool comecaRetas;
-    bool acabouLinha2;
-    bool acabouLinha2a;
+    bool acabouLinhaB = false;
+    bool acabouLinhaC;
+    bool acabouLinhaD;
+    bool acabouLinhaE;
 }
 
 public class LineGroup
@@ -769,9 +769,9 @@ public class LineGroup
         return this.arrayIndex;
     }
 
-    public void SetCellIndices(int[] a)
+    public void SetCellIndices(int[] value)
     {
-        this.arrayIndex = a;
+        this.arrayIndex = value;
     }
 
     public bool IsDone()
@@ -779,9 +779,9 @@ public class LineGroup
         return this.acabou;
     }
 
-    public void SetDone(bool a)
+    public void SetDone(bool value)
     {
-        this.acabou = a;
+        this.acabou = value;
     }
 
     public int GetMatchCount()
@@ -789,8 +789,8 @@ public class LineGroup
         return this.acertos;
     }
 
-    public void SetMatchCount(int a)
+    public void SetMatchCount(int value)
     {
-        this.acertos = a;
+        this.acertos = value;
     }
 }
