@@ -16,9 +16,9 @@ public class CartelaPurchase
 		return this.rows;
 	}
 
-	public void SetRows(int a)
+	public void SetRows(int value)
 	{
-		this.rows = a;
+		this.rows = value;
 	}
 
 	public int GetColumns()
@@ -26,9 +26,9 @@ public class CartelaPurchase
 		return this.columns;
 	}
 
-	public void SetColumns(int a)
+	public void SetColumns(int value)
 	{
-		this.columns = a;
+		this.columns = value;
 	}
 
 	public string GetLabel()
@@ -36,9 +36,9 @@ public class CartelaPurchase
 		return this.label;
 	}
 
-	public void SetLabel(string a)
+	public void SetLabel(string value)
 	{
-		this.label = a;
+		this.label = value;
 	}
 
 	public float GetPrice()
@@ -46,9 +46,9 @@ public class CartelaPurchase
 		return this.price;
 	}
 
-	public void SetPrice(float a)
+	public void SetPrice(float value)
 	{
-		this.price = a;
+		this.price = value;
 	}
 
 	private int rows;
@@ -73,9 +73,9 @@ public class UserProfile
 		return this.firstName;
 	}
 
-	public void SetFirstName(string a)
+	public void SetFirstName(string value)
 	{
-		this.firstName = a;
+		this.firstName = value;
 	}
 
 	public string GetLastName()
@@ -83,9 +83,9 @@ public class UserProfile
 		return this.lastName;
 	}
 
-	public void SetLastName(string a)
+	public void SetLastName(string value)
 	{
-		this.lastName = a;
+		this.lastName = value;
 	}
 
 	public string GetEmail()
@@ -93,9 +93,9 @@ public class UserProfile
 		return this.email;
 	}
 
-	public void SetEmail(string a)
+	public void SetEmail(string value)
 	{
-		this.email = a;
+		this.email = value;
 	}
 
 	public string[] GetTags()
@@ -103,9 +103,9 @@ public class UserProfile
 		return this.tags;
 	}
 
-	public void SetTags(string[] a)
+	public void SetTags(string[] value)
 	{
-		this.tags = a;
+		this.tags = value;
 	}
 
 	public string data
@@ -119,9 +119,9 @@ public class UserProfile
 		return this.token;
 	}
 
-	public void SetToken(string a)
+	public void SetToken(string value)
 	{
-		this.token = a;
+		this.token = value;
 	}
 
 	private string firstName;
@@ -137,28 +137,28 @@ public class UserProfile
 
 public class PurchaseDialog : MonoBehaviour
 {
-	public void Show(float a, float b, string c, string d, string[] e, bool f)
+	public void Show(float saldo, float unitPrice, string cartelaType, string d, string[] cartelaNumbers, bool flag)
 	{
 		base.gameObject.SetActive(true);
-		this.descriptionText.text = LocalizedStrings.GetLabel21() + StringDecoder.bgp("+Q==") + c;
-		this.balanceText.text = this.FormatMoney(a);
-		this.priceText.text = this.FormatMoney(b);
-		for (int i = 0; i < e.Length; i++)
+		this.descriptionText.text = LocalizedStrings.GetLabel21() + StringDecoder.bgp("+Q==") + cartelaType;
+		this.balanceText.text = this.FormatMoney(saldo);
+		this.priceText.text = this.FormatMoney(unitPrice);
+		for (int i = 0; i < cartelaNumbers.Length; i++)
 		{
-			this.cartelaNumberTexts[i].text = e[i];
+			this.cartelaNumberTexts[i].text = cartelaNumbers[i];
 		}
-		this.cartelaType = c;
-		this.unitPrice = b;
-		this.flag = f;
-		this.saldo = a;
+		this.cartelaType = cartelaType;
+		this.unitPrice = unitPrice;
+		this.flag = flag;
+		this.saldo = saldo;
 	}
 
-	public void setQnt(int a)
+	public void setQnt(int quantity)
 	{
-		this.quantity = a;
-		this.quantityInput.text = a.ToString();
-		float num = this.unitPrice * this.quantity;
-		this.errorText.enabled = (num > this.saldo);
+		this.quantity = quantity;
+		this.quantityInput.text = quantity.ToString();
+		float total = this.unitPrice * this.quantity;
+		this.errorText.enabled = (total > this.saldo);
 	}
 
 	public void cancelaCompra()
@@ -171,10 +171,10 @@ public class PurchaseDialog : MonoBehaviour
 		int.TryParse(this.quantityInput.text, out this.quantity);
 		if (this.quantity > 0 && this.quantity < 51)
 		{
-			float num = this.unitPrice * this.quantity;
-			if (num <= this.saldo)
+			float total = this.unitPrice * this.quantity;
+			if (total <= this.saldo)
 			{
-				this.cartelaController.ChooseCard(this.quantity, this.cartelaType, num, this.flag);
+				this.cartelaController.ChooseCard(this.quantity, this.cartelaType, total, this.flag);
 			}
 			else
 			{
@@ -188,10 +188,10 @@ public class PurchaseDialog : MonoBehaviour
 		}
 	}
 
-	private string FormatMoney(float a)
+	private string FormatMoney(float value)
 	{
 		this.culture = new CultureInfo(StringDecoder.bgr(""));
-		return a.ToString(StringDecoder.bgr("AA=="), this.culture).Replace(StringDecoder.bgr("ESQ="), string.Empty);
+		return value.ToString(StringDecoder.bgr("AA=="), this.culture).Replace(StringDecoder.bgr("ESQ="), string.Empty);
 	}
 
 	private void OnEnable()

@@ -7,13 +7,13 @@ public class CountdownDialog : MonoBehaviour
     public Text CountdownText;
     public Selectable ConfirmButton;
     public int Seconds;
-    int autoTimeRet;
+    int secondsLeft;
 
     public void Open(string _msg)
     {
         MessageText.text = _msg;
         CountdownText.text = StringDecoder.bdm("qUso")+ Seconds.ToString() + StringDecoder.bdm("zw==");
-        autoTimeRet = Seconds;
+        secondsLeft = Seconds;
         gameObject.SetActive(true);
         Invoke(StringDecoder.bdd(743), 1);
         ConfirmButton.Select();
@@ -21,10 +21,10 @@ public class CountdownDialog : MonoBehaviour
 
     void autoClose()
     {
-        if (autoTimeRet > 0)
+        if (secondsLeft > 0)
         {
-            autoTimeRet -= 1;
-            CountdownText.text = StringDecoder.bdn("ikso")+ autoTimeRet.ToString() + StringDecoder.bdn("7A==");
+            secondsLeft -= 1;
+            CountdownText.text = StringDecoder.bdn("ikso")+ secondsLeft.ToString() + StringDecoder.bdn("7A==");
             Invoke(StringDecoder.bde(743), 1);
         }
         else

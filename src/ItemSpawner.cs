@@ -2,9 +2,9 @@ using UnityEngine;
 
 public class ItemSpawner : MonoBehaviour
 {
-    public GameObject Spawn(GameObject _phObj)
+    public GameObject Spawn(GameObject _prefab)
     {
-        return Instantiate(_phObj, transform);
+        return Instantiate(_prefab, transform);
     }
 
     void Start()

@@ -5,27 +5,27 @@ public class LocalizedStrings : MonoBehaviour {
 
 	public static int LanguageIndex;
 
-	public static void SetLanguage(int a)
+	public static void SetLanguage(int index)
 	{
-		LocalizedStrings.LanguageIndex = a;
+		LocalizedStrings.LanguageIndex = index;
 	}
 
 	public static String[] GetOptionLabels(int a)
 	{
-		String[] ak = new String[5];
+		String[] labels = new String[5];
 		if(a==0)
 		{
 			if(LanguageIndex==0)
 			{
-				ak = new String[] {StringDecoder.DecodeOptionLabels("+CBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("+yBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("+iBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("/SBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("/CBQUsOKTUlP")};
+				labels = new String[] {StringDecoder.DecodeOptionLabels("+CBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("+yBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("+iBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("/SBQUsOKTUlP"), StringDecoder.DecodeOptionLabels("/CBQUsOKTUlP")};
 			}
 			if(LanguageIndex==1)
 			{
-				ak = new String[] {StringDecoder.DecodeOptionLabels("+CBQUklaRQ=="), StringDecoder.DecodeOptionLabels("+yBQUklaRQ=="), StringDecoder.DecodeOptionLabels("+iBQUklaRQ=="), StringDecoder.DecodeOptionLabels("/SBQUklaRQ=="), StringDecoder.DecodeOptionLabels("/CBQUklaRQ==")};
+				labels = new String[] {StringDecoder.DecodeOptionLabels("+CBQUklaRQ=="), StringDecoder.DecodeOptionLabels("+yBQUklaRQ=="), StringDecoder.DecodeOptionLabels("+iBQUklaRQ=="), StringDecoder.DecodeOptionLabels("/SBQUklaRQ=="), StringDecoder.DecodeOptionLabels("/CBQUklaRQ==")};
 			}
 			if(LanguageIndex==2)
 			{
-				ak = new String[] {StringDecoder.DecodeOptionLabels("+CBQUkVNSU8="), StringDecoder.DecodeOptionLabels("+yBQUkVNSU8="), StringDecoder.DecodeOptionLabels("+iBQUkVNSU8="), StringDecoder.DecodeOptionLabels("/SBQUkVNSU8="), StringDecoder.DecodeOptionLabels("/CBQUkVNSU8=")};
+				labels = new String[] {StringDecoder.DecodeOptionLabels("+CBQUkVNSU8="), StringDecoder.DecodeOptionLabels("+yBQUkVNSU8="), StringDecoder.DecodeOptionLabels("+iBQUkVNSU8="), StringDecoder.DecodeOptionLabels("/SBQUkVNSU8="), StringDecoder.DecodeOptionLabels("/CBQUkVNSU8=")};
 			}
 		}
 
@@ -33,15 +33,15 @@ public class LocalizedStrings : MonoBehaviour {
 		{
 			if(LanguageIndex==0)
 			{
-				ak = new String[] {StringDecoder.DecodeOptionLabels("+CBMSU5IQQ=="), StringDecoder.DecodeOptionLabels("+yBMSU5IQQ=="), StringDecoder.DecodeOptionLabels("+iBMSU5IQVM="), StringDecoder.DecodeOptionLabels("/SBMSU5IQVM="), StringDecoder.DecodeOptionLabels("")};
+				labels = new String[] {StringDecoder.DecodeOptionLabels("+CBMSU5IQQ=="), StringDecoder.DecodeOptionLabels("+yBMSU5IQQ=="), StringDecoder.DecodeOptionLabels("+iBMSU5IQVM="), StringDecoder.DecodeOptionLabels("/SBMSU5IQVM="), StringDecoder.DecodeOptionLabels("")};
 			}
 			if(LanguageIndex==1)
 			{
-				ak = new String[] {StringDecoder.DecodeOptionLabels("+CBMSU5F"), StringDecoder.DecodeOptionLabels("+yBMSU5FUw=="), StringDecoder.DecodeOptionLabels("+iBMSU5FUw=="), StringDecoder.DecodeOptionLabels("/SBMSU5FUw=="), StringDecoder.DecodeOptionLabels("")};
+				labels = new String[] {StringDecoder.DecodeOptionLabels("+CBMSU5F"), StringDecoder.DecodeOptionLabels("+yBMSU5FUw=="), StringDecoder.DecodeOptionLabels("+iBMSU5FUw=="), StringDecoder.DecodeOptionLabels("/SBMSU5FUw=="), StringDecoder.DecodeOptionLabels("")};
 			}
 			if(LanguageIndex==2)
 			{
-				ak = new String[] {StringDecoder.DecodeOptionLabels("+CBMw41ORUE="), StringDecoder.DecodeOptionLabels("+yBMw41ORUFT"), StringDecoder.DecodeOptionLabels("+iBMw41ORUFT"), StringDecoder.DecodeOptionLabels("/SBMw41ORUFT"), StringDecoder.DecodeOptionLabels("")};
+				labels = new String[] {StringDecoder.DecodeOptionLabels("+CBMw41ORUE="), StringDecoder.DecodeOptionLabels("+yBMw41ORUFT"), StringDecoder.DecodeOptionLabels("+iBMw41ORUFT"), StringDecoder.DecodeOptionLabels("/SBMw41ORUFT"), StringDecoder.DecodeOptionLabels("")};
 			}
 		}
 
@@ -49,19 +49,19 @@ public class LocalizedStrings : MonoBehaviour {
 		{
 			if(LanguageIndex==0)
 			{
-				ak = new String[] {StringDecoder.DecodeOptionLabels("hUlOSEE="), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("hUlOSEEgVFJJUExB"), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("")};
+				labels = new String[] {StringDecoder.DecodeOptionLabels("hUlOSEE="), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("hUlOSEEgVFJJUExB"), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("")};
 			}
 			if(LanguageIndex==1)
 			{
-				ak = new String[] {StringDecoder.DecodeOptionLabels("hUlORQ=="), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("")};
+				labels = new String[] {StringDecoder.DecodeOptionLabels("hUlORQ=="), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("")};
 			}
 			if(LanguageIndex==2)
 			{
-				ak = new String[] {StringDecoder.DecodeOptionLabels("hcONTkVB"), StringDecoder.DecodeOptionLabels("jU9CTEUgTMONTkVB"), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("hcONTkVBIENVw4FEUlVQTEU="), StringDecoder.DecodeOptionLabels("")};
+				labels = new String[] {StringDecoder.DecodeOptionLabels("hcONTkVB"), StringDecoder.DecodeOptionLabels("jU9CTEUgTMONTkVB"), StringDecoder.DecodeOptionLabels(""), StringDecoder.DecodeOptionLabels("hcONTkVBIENVw4FEUlVQTEU="), StringDecoder.DecodeOptionLabels("")};
 			}
 		}
 
-		return ak;
+		return labels;
 	}
 
 	public static String GetLabel01()
@@ -463,9 +463,9 @@ public class LocalizedStrings : MonoBehaviour {
 		return StringDecoder.DecodeLabel31("awBBAGMAYwBlAHAAdABhAHIA");
 	}
 
-	public static String GetOrdinalSuffix(int a)
+	public static String GetOrdinalSuffix(int number)
 	{
-		if(a == 1)
+		if(number == 1)
 		{
 			if(LocalizedStrings.LanguageIndex == 0)
 			{
@@ -478,7 +478,7 @@ public class LocalizedStrings : MonoBehaviour {
 			return StringDecoder.DecodeOrdinalSuffix("2MK6");
 		}
 
-		if(a == 2)
+		if(number == 2)
 		{
 			if(LocalizedStrings.LanguageIndex == 0)
 			{
@@ -491,7 +491,7 @@ public class LocalizedStrings : MonoBehaviour {
 			return StringDecoder.DecodeOrdinalSuffix("28K6");
 		}
 
-		if(a == 3)
+		if(number == 3)
 		{
 			if(LocalizedStrings.LanguageIndex == 0)
 			{
@@ -503,7 +503,7 @@ public class LocalizedStrings : MonoBehaviour {
 			}
 			return StringDecoder.DecodeOrdinalSuffix("2sK6");
 		}
-		return a.ToString();
+		return number.ToString();
 	}
 
 	public static String GetLabel32()

@@ -3,8 +3,8 @@ using UnityEngine.UI;
 
 public class PrefabSpawner : MonoBehaviour
 {
-    public GameObject SpawnCopy(GameObject _phObj)
+    public GameObject SpawnCopy(GameObject _prefab)
     {
-        return Instantiate(_phObj, transform);
+        return Instantiate(_prefab, transform);
     }
 }

@@ -70,14 +70,14 @@ public class ResourceLoader : MonoBehaviour
 
                 if (ddsBytes[4] != 124)
                     throw new UnityException(StringDecoder.bdl(585));
-                int height1 = ddsBytes[13] * 256 + ddsBytes[12];
-                int width1 = ddsBytes[17] * 256 + ddsBytes[16];
+                int height = ddsBytes[13] * 256 + ddsBytes[12];
+                int width = ddsBytes[17] * 256 + ddsBytes[16];
 
                 int DDS_HEADER_SIZE = 128;
                 byte[] dxtBytes = new byte[ddsBytes.Length - DDS_HEADER_SIZE];
                 System.Buffer.BlockCopy(ddsBytes, DDS_HEADER_SIZE, dxtBytes, 0, ddsBytes.Length - DDS_HEADER_SIZE);
 
-                Texture2D texture = new Texture2D(width1, height1, textureFormat, false, true);
+                Texture2D texture = new Texture2D(width, height, textureFormat, false, true);
                 texture.LoadRawTextureData(dxtBytes);
                 texture.Apply();
 

@@ -17,15 +17,15 @@ public class ResultPanel3 : MonoBehaviour
     private float totalTimeVisible;
     private ExtendedCard card;
 
-    public void Show(ExtendedCard _playerValues, string _doorWord, float _totalTimeVisible)
+    public void Show(ExtendedCard _card, string _detail, float _totalTimeVisible)
     {
-        TitleText.text = _playerValues.CardName;
-        ValueText.text = _playerValues.CardNumber.ToString();
-        DetailText.text = _doorWord;
+        TitleText.text = _card.CardName;
+        ValueText.text = _card.CardNumber.ToString();
+        DetailText.text = _detail;
         gameObject.SetActive(true);
-        marked = _playerValues.marked;
+        marked = _card.marked;
         totalTimeVisible = _totalTimeVisible;
-        card = _playerValues;
+        card = _card;
 
         for (int i = 0; i < card.CardNumbers.Length; i++)
         {

@@ -6,10 +6,10 @@ using UnityEngine;
 
 public class Session : MonoBehaviour
 {
-	public static string FormatAmount(float a)
+	public static string FormatAmount(float value)
 	{
 		Session.culture = new CultureInfo(StringDecoder.bgt(""));
-		return a.ToString(StringDecoder.bgt("ig=="), Session.culture).Replace(StringDecoder.bgt("myQ="), string.Empty);
+		return value.ToString(StringDecoder.bgt("ig=="), Session.culture).Replace(StringDecoder.bgt("myQ="), string.Empty);
 	}
 
 	public static void Init()
@@ -17,9 +17,9 @@ public class Session : MonoBehaviour
 		Session.pin = StringDecoder.bgu("tA==");
 	}
 
-	public static string HashWithSalt(string a)
+	public static string HashWithSalt(string input)
 	{
-		string message = StringDecoder.bgv("") + a;
+		string message = StringDecoder.bgv("") + input;
 		ASCIIEncoding asciiencoding = new ASCIIEncoding();
 		byte[] bytes = asciiencoding.GetBytes(message);
 		SHA1CryptoServiceProvider sha1CryptoServiceProvider = new SHA1CryptoServiceProvider();
@@ -27,10 +27,10 @@ public class Session : MonoBehaviour
 		return text.ToLower().Replace(StringDecoder.bgv("vQ=="), string.Empty);
 	}
 
-	public static string HashString(string a)
+	public static string HashString(string input)
 	{
 		ASCIIEncoding asciiencoding = new ASCIIEncoding();
-		byte[] bytes = asciiencoding.GetBytes(a);
+		byte[] bytes = asciiencoding.GetBytes(input);
 		SHA1CryptoServiceProvider sha1CryptoServiceProvider = new SHA1CryptoServiceProvider();
 		string text = BitConverter.ToString(sha1CryptoServiceProvider.ComputeHash(bytes));
 		return text.ToLower().Replace(StringDecoder.bgw("Lg=="), string.Empty);

@@ -10,12 +10,12 @@ public class SlotSelector : MonoBehaviour
 
     public void Init()
     {
-        int c = 1;
-        foreach (SlotItem b in Cells)
+        int number = 1;
+        foreach (SlotItem item in Cells)
         {
-            b.Label.text = c.ToString();
-            b.Label.color = StateColors[0];
-            c++;
+            item.Label.text = number.ToString();
+            item.Label.color = StateColors[0];
+            number++;
         }
         InvokeRepeating(StringDecoder.bdg(2633), 0.3f, 0.3f);
 

@@ -21,14 +21,14 @@ public class ValueBadge : MonoBehaviour
         BadgeText.enabled = false;
     }
 
-    public void Show(int _index)
+    public void Show(int _number)
     {
         gameObject.SetActive(true);
         BadgeText.gameObject.SetActive(true);
-        BadgeText.text = _index.ToString(StringDecoder.bdi("pjA="));
+        BadgeText.text = _number.ToString(StringDecoder.bdi("pjA="));
 
-        BadgeOutline.effectColor = BadgeColors[getCarvedSlot(_index)];
-        BadgeIcon.sprite = BadgeSprites[getCarvedSlot(_index)];
+        BadgeOutline.effectColor = BadgeColors[getBandIndex(_number)];
+        BadgeIcon.sprite = BadgeSprites[getBandIndex(_number)];
 
         BadgeIcon.gameObject.SetActive(true);
         BadgeText.enabled = true;
@@ -50,23 +50,23 @@ public class ValueBadge : MonoBehaviour
         yield break;
     }
 
-    int getCarvedSlot(int _slot)
+    int getBandIndex(int _number)
     {
-        if (_slot < 11)
+        if (_number < 11)
             return 0;
-        else if (_slot < 21)
+        else if (_number < 21)
             return 1;
-        else if (_slot < 31)
+        else if (_number < 31)
             return 2;
-        else if (_slot < 41)
+        else if (_number < 41)
             return 3;
-        else if (_slot < 51)
+        else if (_number < 51)
             return 4;
-        else if (_slot < 61)
+        else if (_number < 61)
             return 5;
-        else if (_slot < 71)
+        else if (_number < 71)
             return 6;
-        else if (_slot < 81)
+        else if (_number < 81)
             return 7;
         else
             return 7;
