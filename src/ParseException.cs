@@ -9,45 +9,35 @@ public class ParseException : ArgumentException
   internal static ParseException Create(string message, FieldBase settings)
   {
 
-    string text = message + GetSettingsSuffix(settings);
-
-    return new ParseException(text);
+    return new ParseException(message + GetSettingsSuffix(settings));
   }
 
   internal static ParseException CreateAtLocation(string message, ParseContext context)
   {
 
     CharReader reader = context.GetReader();
-    string text = message + StringDecoder.DecodeParseSeparator("uy0g") + reader.GetLocation() + GetContextSuffix(context);
-
-    return new ParseException(text);
+    return new ParseException(message + StringDecoder.DecodeParseSeparator("uy0g") + reader.GetLocation() + GetContextSuffix(context));
   }
 
   internal static ParseException CreateWithSnippet(string message, ParseContext context)
   {
 
     CharReader reader = context.GetReader();
-    string text = message + StringDecoder.DecodeParseNearText("Li0g") + reader.GetLocation() + StringDecoder.DecodeParseNearText("IiBuZWFyOiA=") + reader.GetSnippet(32) + GetContextSuffix(context);
-
-    return new ParseException(text);
+    return new ParseException(message + StringDecoder.DecodeParseNearText("Li0g") + reader.GetLocation() + StringDecoder.DecodeParseNearText("IiBuZWFyOiA=") + reader.GetSnippet(32) + GetContextSuffix(context));
   }
 
   internal static ParseException CreateUnexpectedEnd(ParseContext context)
   {
 
     CharReader reader = context.GetReader();
-    string text = StringDecoder.DecodeEndOfInputText("qF9fW9yflpSEQyEg") + reader.GetLocation() + StringDecoder.DecodeEndOfInputText("9yBuZWFyOiA=") + reader.GetSnippet(16) + GetContextSuffix(context);
-
-    return new ParseException(text);
+    return new ParseException(StringDecoder.DecodeEndOfInputText("qF9fW9yflpSEQyEg") + reader.GetLocation() + StringDecoder.DecodeEndOfInputText("9yBuZWFyOiA=") + reader.GetSnippet(16) + GetContextSuffix(context));
   }
 
   internal static ParseException CreateUnexpectedInput(ParseContext context)
   {
 
     CharReader reader = context.GetReader();
-    string text = StringDecoder.DecodeUnexpectedText("qF9fW9ihoYt6WVBe5JmXg4FbXoO7foV21ZWCqFLUk6ndfK9b") + reader.GetLocation() + StringDecoder.DecodeUnexpectedText("/SBuZWFyOiA=") + reader.GetSnippet(32) + GetContextSuffix(context);
-
-    return new ParseException(text);
+    return new ParseException(StringDecoder.DecodeUnexpectedText("qF9fW9ihoYt6WVBe5JmXg4FbXoO7foV21ZWCqFLUk6ndfK9b") + reader.GetLocation() + StringDecoder.DecodeUnexpectedText("/SBuZWFyOiA=") + reader.GetSnippet(32) + GetContextSuffix(context));
   }
 
   private static string GetContextSuffix(ParseContext context)
