@@ -76,6 +76,6 @@ public static class Program
         Console.WriteLine("club: " + login.ClubInput.text);
         if (messages.gameObject.activeSelf)
             Console.WriteLine("message: " + messages.MessageText.text);
-        Console.WriteLine("login went through: " + Session.isEnabled + ", login failed: " + bingo.LoginFailed);
+        Console.WriteLine("login went through: " + Session.isLoggedIn + ", login failed: " + bingo.LoginFailed);
     }
 }

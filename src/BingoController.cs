@@ -12,7 +12,7 @@ public class BingoController : MonoBehaviour
 
     public void logOff()
     {
-        Session.isEnabled = false;
+        Session.isLoggedIn = false;
         LoginFailed = false;
     }
 
@@ -38,7 +38,7 @@ public class BingoController : MonoBehaviour
         {
             Session.User = login;
             Session.token = reply.data;
-            Session.isEnabled = true;
+            Session.isLoggedIn = true;
         }
         else
         {
@@ -49,7 +49,7 @@ public class BingoController : MonoBehaviour
 
     public void ChooseCard(int quantity, string type, float total, bool flag)
     {
-        StartCoroutine(PurchaseRequest(Session.signature + "?token=" + Session.token + "&quantity=" + quantity + "&type=" + System.Uri.EscapeDataString(type)
+        StartCoroutine(PurchaseRequest(Session.serverUrl + "?token=" + Session.token + "&quantity=" + quantity + "&type=" + System.Uri.EscapeDataString(type)
             + "&total=" + total.ToString(CultureInfo.InvariantCulture) + "&flag=" + flag));
     }
 

@@ -58,8 +58,8 @@ public partial class LoginController : MonoBehaviour
 
         print(StringDecoder.bhb("") + global::Session.HashWithSalt(StringDecoder.bhb("")) + StringDecoder.bhb("qSEg"));
 
-        return global::Session.signature + StringDecoder.bhb("pmdeN7xyg9Xuq5RxvpfhHE7juSY/Xr2xa4dmleM7rp2=") + LoginInput.text + StringDecoder.bhb("r3B3PQ==") + global::Session.HashWithSalt(PasswordInput.text)
-            + StringDecoder.bhb("r3Y9") + global::Session.version + StringDecoder.bhb("r3NpPQ==") + global::Session.pin + StringDecoder.bhb("r3RzPQ==") + randonNumber + StringDecoder.bhb("r2RpZD0=") + global::Session.serverPrefix;
+        return global::Session.serverUrl + StringDecoder.bhb("pmdeN7xyg9Xuq5RxvpfhHE7juSY/Xr2xa4dmleM7rp2=") + LoginInput.text + StringDecoder.bhb("r3B3PQ==") + global::Session.HashWithSalt(PasswordInput.text)
+            + StringDecoder.bhb("r3Y9") + global::Session.version + StringDecoder.bhb("r3NpPQ==") + global::Session.pin + StringDecoder.bhb("r3RzPQ==") + randonNumber + StringDecoder.bhb("r2RpZD0=") + global::Session.deviceId;
     }
 
     public void doLogin()
@@ -123,7 +123,7 @@ public partial class LoginController : MonoBehaviour
 
         string urlCompleto = string.Empty;
 
-        if (hasSavedClub && ClubInput.text == global::Session.locale)
+        if (hasSavedClub && ClubInput.text == global::Session.clubLabel)
         {
             urlCompleto = global::Session.channel + clubCode;
             Debug.Log(StringDecoder.bgy("0ywg"));
@@ -165,8 +165,8 @@ public partial class LoginController : MonoBehaviour
                 string[] urlResult = Resposta.Split(new char[] { StringDecoder.bgy("1Q==")[0] });
                 string urlServidor = urlResult[0];
                 fantasia = urlResult[1];
-                previousServerUrl = global::Session.signature;
-                global::Session.signature = urlServidor;
+                previousServerUrl = global::Session.serverUrl;
+                global::Session.serverUrl = urlServidor;
 
                 Session.StartLogin(LoginInput.text, PasswordInput.text, fantasia, ResellerInput.text);
 
@@ -206,7 +206,7 @@ public partial class LoginController : MonoBehaviour
             return;
         }
 
-        if (global::Session.isEnabled)
+        if (global::Session.isLoggedIn)
         {
             CancelInvoke(StringDecoder.bhd("RXNwZXJhTG9nb2Zm"));
 
@@ -219,7 +219,7 @@ public partial class LoginController : MonoBehaviour
 
                 PrefsHelper.SetFlag(StringDecoder.bhd(""), true);
 
-                PlayerPrefs.SetString(StringDecoder.bhd("VGVydmVyMg=="), global::Session.signature);
+                PlayerPrefs.SetString(StringDecoder.bhd("VGVydmVyMg=="), global::Session.serverUrl);
                 PlayerPrefs.SetString(StringDecoder.bhd("QWFudGFzaWE="), fantasia);
                 PlayerPrefs.SetString(StringDecoder.bhd("VGVydmVyaWQ="), clubCode);
                 PlayerPrefs.SetString(StringDecoder.bhd(""), StringDecoder.bhd("SWFv"));
@@ -265,11 +265,11 @@ public partial class LoginController : MonoBehaviour
 
     void OnEnable()
     {
-        if (global::Session.serverPrefix == StringDecoder.bhe("KjAyMDMwNDA1MA=="))
+        if (global::Session.deviceId == StringDecoder.bhe("KjAyMDMwNDA1MA=="))
         {
             DeviceIdentifier device = new DeviceIdentifier();
 
-            global::Session.serverPrefix = device.GetDeviceId().Replace(StringDecoder.bhe("Ng=="), string.Empty).Replace(StringDecoder.bhe("IQ=="), string.Empty);
+            global::Session.deviceId = device.GetDeviceId().Replace(StringDecoder.bhe("Ng=="), string.Empty).Replace(StringDecoder.bhe("IQ=="), string.Empty);
         }
 
         LoginButtons[0].interactable = true;
@@ -349,7 +349,7 @@ public partial class LoginController : MonoBehaviour
 
         if (PlayerPrefs.GetString(StringDecoder.bhf("k2VydmVyMg=="), StringDecoder.bhf("")) != StringDecoder.bhf(""))
         {
-            global::Session.signature = PlayerPrefs.GetString(StringDecoder.bhf("k2VydmVyMg=="));
+            global::Session.serverUrl = PlayerPrefs.GetString(StringDecoder.bhf("k2VydmVyMg=="));
         }
 
         if (PlayerPrefs.GetString(StringDecoder.bhf("k2VydmVyaWQ="), StringDecoder.bhf("")) != StringDecoder.bhf(""))
@@ -362,22 +362,22 @@ public partial class LoginController : MonoBehaviour
         if (PlayerPrefs.GetString(StringDecoder.bhf(""), StringDecoder.bhf("")) == StringDecoder.bhf(""))
         {
 
-            ClubInput.text = global::Session.locale;
+            ClubInput.text = global::Session.clubLabel;
             
-            clubCode = global::Session.locale.Split(new char[] { StringDecoder.bhf("nA==")[0] })[0].Trim();
+            clubCode = global::Session.clubLabel.Split(new char[] { StringDecoder.bhf("nA==")[0] })[0].Trim();
 
-            fantasia = global::Session.locale.Split(new char[] { StringDecoder.bhf("nA==")[0] })[1].Trim();
+            fantasia = global::Session.clubLabel.Split(new char[] { StringDecoder.bhf("nA==")[0] })[1].Trim();
 
 
         }
         else
         {
-            global::Session.locale = fantasia + StringDecoder.bhf("wHwg") + clubCode;
-            ClubInput.text = global::Session.locale;
+            global::Session.clubLabel = fantasia + StringDecoder.bhf("wHwg") + clubCode;
+            ClubInput.text = global::Session.clubLabel;
 
         }
 
-        DeviceIdText.text = global::Session.serverPrefix;
+        DeviceIdText.text = global::Session.deviceId;
 
 
 
@@ -393,7 +393,7 @@ public partial class LoginController : MonoBehaviour
 
     IEnumerator AvatarCoroutine()
     {
-        string avatarUrl = global::Session.signature + StringDecoder.bha("bG9nb3NfY2xpZW50ZXMv");
+        string avatarUrl = global::Session.serverUrl + StringDecoder.bha("bG9nb3NfY2xpZW50ZXMv");
         using WWW www = new WWW(avatarUrl);
         yield return www;
         Debug.Log(StringDecoder.bha("7mVpbzog") + www.text);
@@ -415,7 +415,7 @@ public partial class LoginController : MonoBehaviour
             {
                 Debug.Log(StringDecoder.bha("3XJybyBkZSByZWRlL2ludGVybmV0"));
 
-                global::Session.isLoggedIn = false;
+                global::Session.hasAvatar = false;
             }
             else
             {
@@ -424,7 +424,7 @@ public partial class LoginController : MonoBehaviour
                 {
                     Destroy(global::Session.avatar);
                     global::Session.avatar = myTexture;
-                    global::Session.isLoggedIn = true;
+                    global::Session.hasAvatar = true;
                     AvatarImage.Background.texture = myTexture;
                 }
 
@@ -434,7 +434,7 @@ public partial class LoginController : MonoBehaviour
 
         }
 
-        if (global::Session.isEnabled)
+        if (global::Session.isLoggedIn)
         {
             AvatarToggle.isOn = false;
             AvatarPanel.SetActive(false);

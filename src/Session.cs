@@ -50,7 +50,7 @@ public class Session : MonoBehaviour
 
 	public static string password = string.Empty;
 
-	public static string serverPrefix = StringDecoder.bgx("xDAyMDMwNDA1MA==");
+	public static string deviceId = StringDecoder.bgx("xDAyMDMwNDA1MA==");
 
 	public static string accessKey = StringDecoder.bgx("");
 
@@ -64,7 +64,7 @@ public class Session : MonoBehaviour
 
 	public static string token;
 
-	public static bool isLoggedIn;
+	public static bool hasAvatar;
 
 	public static Texture avatar;
 
@@ -72,17 +72,17 @@ public class Session : MonoBehaviour
 
 	public static string pin = StringDecoder.bgx("xQ==");
 
-	public static string signature = StringDecoder.bgx("");
+	public static string serverUrl = StringDecoder.bgx("");
 
 	public static string endpoint = StringDecoder.bgx("");
 
 	public static string channel = StringDecoder.bgx("");
 
-	public static string locale = StringDecoder.bgx("");
+	public static string clubLabel = StringDecoder.bgx("");
 
 	public static float speed;
 
-	public static bool isEnabled;
+	public static bool isLoggedIn;
 
 	public static string lastMessage;
 

@@ -9,9 +9,9 @@ public class LoginTests
     static LoginController Screen()
     {
         PlayerPrefs.DeleteAll();
-        Session.isEnabled = false;
-        Session.signature = string.Empty;
-        Session.locale = "77 n Clube";
+        Session.isLoggedIn = false;
+        Session.serverUrl = string.Empty;
+        Session.clubLabel = "77 n Clube";
         LoginController login = Program.BuildLoginScreen();
         login.Session.gameObject.SetActive(true);
         login.gameObject.SetActive(true);
@@ -42,17 +42,17 @@ public class LoginTests
             login.doLogin();
             MonoBehaviour.RunFrames(0.2f);
 
-            Assert.True(Session.isEnabled);
+            Assert.True(Session.isLoggedIn);
             Assert.False(login.Session.LoginFailed);
             Assert.Equal("ana", Session.User);
             Assert.Equal("tok", Session.token);
-            Assert.Equal(server.Address + "s/", Session.signature);
+            Assert.Equal(server.Address + "s/", Session.serverUrl);
             Assert.StartsWith("Clube", login.ClubInput.text);
             Assert.False(login.LoginButtons[0].interactable);
             string request = server.Paths.Single(path => path.StartsWith("/s/pmde"));
             Assert.Contains("ana", request);
             Assert.Contains(Session.HashWithSalt("pw"), request);
-            Assert.EndsWith(Session.serverPrefix, request);
+            Assert.EndsWith(Session.deviceId, request);
         }
     }
 
@@ -63,16 +63,16 @@ public class LoginTests
         {
             LoginController login = Screen();
             BingoController bingo = login.Session;
-            Session.signature = server.Address;
+            Session.serverUrl = server.Address;
             bingo.StartLogin("ana", "pw", "Clube", "");
             MonoBehaviour.RunFrames(0.1f);
             Assert.True(bingo.LoginFailed);
-            Assert.False(Session.isEnabled);
+            Assert.False(Session.isLoggedIn);
             Assert.Equal("bad password", bingo.Messages.MessageText.text);
 
             bingo.logOff();
             Assert.False(bingo.LoginFailed);
-            Session.signature = Closed();
+            Session.serverUrl = Closed();
             bingo.StartLogin("ana", "pw", "Clube", "");
             MonoBehaviour.RunFrames(0.1f);
             Assert.True(bingo.LoginFailed);
@@ -90,7 +90,7 @@ public class LoginTests
         MonoBehaviour.RunFrames(0.1f);
         Assert.True(login.Session.Messages.gameObject.activeSelf);
         Assert.StartsWith(LocalizedStrings.GetLabel03(), login.Session.Messages.MessageText.text);
-        Assert.False(Session.isEnabled);
+        Assert.False(Session.isLoggedIn);
 
         login.ClubInput.text = string.Empty;
         login.doLogin();
@@ -103,7 +103,7 @@ public class LoginTests
         LoginController fresh = Screen();
         Assert.True(fresh.ClubInput.gameObject.activeSelf);
         Assert.False(fresh.ClubPanel.activeSelf);
-        Assert.Equal(Session.locale, fresh.ClubInput.text);
+        Assert.Equal(Session.clubLabel, fresh.ClubInput.text);
         Assert.Empty(fresh.LoginInput.text);
         Assert.False(fresh.RememberToggle.isOn);
 
@@ -120,7 +120,7 @@ public class LoginTests
         Assert.Equal("pw", saved.PasswordInput.text);
         Assert.Equal("rev", saved.ResellerInput.text);
         Assert.True(saved.RememberToggle.isOn);
-        Assert.Equal("http://server/", Session.signature);
+        Assert.Equal("http://server/", Session.serverUrl);
     }
 
     [Fact]
@@ -130,7 +130,7 @@ public class LoginTests
         login.LoginInput.text = "ana";
         login.PasswordInput.text = "pw";
         login.RememberToggle.isOn = true;
-        Session.isEnabled = true;
+        Session.isLoggedIn = true;
         login.Invoke("esperaLogin", 0f);
         MonoBehaviour.RunFrames(0.02f);
         Assert.Equal("ana", PlayerPrefs.GetString(StringDecoder.bhd("S29naW4=")));

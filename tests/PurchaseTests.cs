@@ -18,7 +18,7 @@ public class PurchaseTests
     {
         using (Server server = new Server(path => "{\"error\":0,\"data\":\"\"}"))
         {
-            Session.signature = server.Address;
+            Session.serverUrl = server.Address;
             Session.token = "tok";
             PurchaseDialog dialog = Dialog(100f);
             Assert.True(dialog.gameObject.activeSelf);
@@ -39,7 +39,7 @@ public class PurchaseTests
     {
         using (Server server = new Server(path => "{\"error\":0,\"data\":\"\"}"))
         {
-            Session.signature = server.Address;
+            Session.serverUrl = server.Address;
             PurchaseDialog dialog = Dialog(10f);
             dialog.setQnt(6);
             Assert.True(dialog.errorText.enabled);
@@ -67,7 +67,7 @@ public class PurchaseTests
         PurchaseDialog dialog;
         using (Server server = new Server(path => "{\"error\":1,\"data\":\"sold out\"}"))
         {
-            Session.signature = server.Address;
+            Session.serverUrl = server.Address;
             dialog = Dialog(100f);
             dialog.cartelaController.ChooseCard(1, "kind", 2f, false);
             MonoBehaviour.RunFrames(0.1f);
